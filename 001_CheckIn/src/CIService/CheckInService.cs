@@ -1,0 +1,9 @@
+using System;
+
+namespace CIService.CheckInService
+{
+    public partial class Event
+    {
+        public Guid ID { get; set; }
+    }
+}
