@@ -14,6 +14,9 @@ namespace Check_In.Droid
         {
             private byte bPowerState;
 
+            // High power: the ready state, where the MAC and RF modules are both powered.
+            public static readonly PowerState RFID_PWR_STATE_H = new PowerState((byte)PowerStateEnum.Ready);
+
             public PowerState(byte bPowerState)
             {
                 this.bPowerState = bPowerState;

@@ -54,114 +54,120 @@ namespace Check_In.Droid
 
 		public partial class Id
 		{
-			// aapt resource value: 0x7F090015
-			public const int RCI = 2131296277;
-			// aapt resource value: 0x7F09000D
-			public const int attendeeImage = 2131296269;
-			// aapt resource value: 0x7F09000E
-			public const int btnAllow = 2131296270;
-			// aapt resource value: 0x7F090020
-			public const int btnAppt = 2131296288;
-			// aapt resource value: 0x7F09001E
-			public const int btnECheckIn = 2131296286;
-			// aapt resource value: 0x7F090021
-			public const int btnRefresh = 2131296289;
-			// aapt resource value: 0x7F09001F
-			public const int btnSCheckIn = 2131296287;
-			// aapt resource value: 0x7F090029
-			public const int checkin = 2131296297;
-			// aapt resource value: 0x7F090024
-			public const int clearButton = 2131296292;
-			// aapt resource value: 0x7F090026
-			public const int imageView1 = 2131296294;
-			// aapt resource value: 0x7F090019
-			public const int lblChecked = 2131296281;
-			// aapt resource value: 0x7F090016
-			public const int lblEvent = 2131296278;
-			// aapt resource value: 0x7F090018
-			public const int lblEventDate = 2131296280;
 			// aapt resource value: 0x7F090017
-			public const int lblEventDesc = 2131296279;
-			// aapt resource value: 0x7F09001B
-			public const int lblLastSync = 2131296283;
+			public const int RCI = 2131296279;
 			// aapt resource value: 0x7F09000F
-			public const int listViewBT = 2131296271;
-			// aapt resource value: 0x7F090006
-			public const int lvDetail = 2131296262;
-			// aapt resource value: 0x7F09002C
-			public const int menu_Exit = 2131296300;
-			// aapt resource value: 0x7F09002B
-			public const int menu_ScanSettings = 2131296299;
-			// aapt resource value: 0x7F09002A
-			public const int menu_liveScan = 2131296298;
-			// aapt resource value: 0x7F090005
-			public const int pbDetProspect = 2131296261;
-			// aapt resource value: 0x7F09001A
-			public const int pbEvent = 2131296282;
-			// aapt resource value: 0x7F09001C
-			public const int pbWait = 2131296284;
-			// aapt resource value: 0x7F09000B
-			public const int pbarScanProg = 2131296267;
-			// aapt resource value: 0x7F090025
-			public const int saveButton = 2131296293;
-			// aapt resource value: 0x7F090023
-			public const int signatureView = 2131296291;
-			// aapt resource value: 0x7F090028
-			public const int subtitle = 2131296296;
-			// aapt resource value: 0x7F090014
-			public const int timeScan = 2131296276;
-			// aapt resource value: 0x7F090027
-			public const int title = 2131296295;
-			// aapt resource value: 0x7F090000
-			public const int toolbar = 2131296256;
-			// aapt resource value: 0x7F090002
-			public const int tvGvCompany = 2131296258;
-			// aapt resource value: 0x7F090003
-			public const int tvGvEmail = 2131296259;
-			// aapt resource value: 0x7F090001
-			public const int tvGvName = 2131296257;
-			// aapt resource value: 0x7F09001D
-			public const int txtESSInnerMessage = 2131296285;
-			// aapt resource value: 0x7F090004
-			public const int txtError = 2131296260;
+			public const int attendeeImage = 2131296271;
 			// aapt resource value: 0x7F090010
-			public const int txtLastSync = 2131296272;
+			public const int btnAllow = 2131296272;
 			// aapt resource value: 0x7F090022
-			public const int txtListItem = 2131296290;
-			// aapt resource value: 0x7F090009
-			public const int txtLocation = 2131296265;
-			// aapt resource value: 0x7F090012
-			public const int txtName = 2131296274;
-			// aapt resource value: 0x7F09000A
-			public const int txtScanCount = 2131296266;
-			// aapt resource value: 0x7F09000C
-			public const int txtStatus = 2131296268;
-			// aapt resource value: 0x7F090008
-			public const int txtTime = 2131296264;
-			// aapt resource value: 0x7F090007
-			public const int txtTopic = 2131296263;
-			// aapt resource value: 0x7F090013
-			public const int txtType = 2131296275;
+			public const int btnAppt = 2131296290;
+			// aapt resource value: 0x7F090020
+			public const int btnECheckIn = 2131296288;
+			// aapt resource value: 0x7F090023
+			public const int btnRefresh = 2131296291;
+			// aapt resource value: 0x7F090021
+			public const int btnSCheckIn = 2131296289;
+			// aapt resource value: 0x7F09002B
+			public const int checkin = 2131296299;
+			// aapt resource value: 0x7F090026
+			public const int clearButton = 2131296294;
+			// aapt resource value: 0x7F090028
+			public const int imageView1 = 2131296296;
+			// aapt resource value: 0x7F09001B
+			public const int lblChecked = 2131296283;
+			// aapt resource value: 0x7F090018
+			public const int lblEvent = 2131296280;
+			// aapt resource value: 0x7F09001A
+			public const int lblEventDate = 2131296282;
+			// aapt resource value: 0x7F090019
+			public const int lblEventDesc = 2131296281;
+			// aapt resource value: 0x7F09001D
+			public const int lblLastSync = 2131296285;
 			// aapt resource value: 0x7F090011
-			public const int userIcon = 2131296273;
+			public const int listViewBT = 2131296273;
+			// aapt resource value: 0x7F090008
+			public const int lvDetail = 2131296264;
+			// aapt resource value: 0x7F09002E
+			public const int menu_Exit = 2131296302;
+			// aapt resource value: 0x7F09002D
+			public const int menu_ScanSettings = 2131296301;
+			// aapt resource value: 0x7F09002C
+			public const int menu_liveScan = 2131296300;
+			// aapt resource value: 0x7F090007
+			public const int pbDetProspect = 2131296263;
+			// aapt resource value: 0x7F09001C
+			public const int pbEvent = 2131296284;
+			// aapt resource value: 0x7F09001E
+			public const int pbWait = 2131296286;
+			// aapt resource value: 0x7F09000D
+			public const int pbarScanProg = 2131296269;
+			// aapt resource value: 0x7F090027
+			public const int saveButton = 2131296295;
+			// aapt resource value: 0x7F090025
+			public const int signatureView = 2131296293;
+			// aapt resource value: 0x7F09002A
+			public const int subtitle = 2131296298;
+			// aapt resource value: 0x7F090016
+			public const int timeScan = 2131296278;
+			// aapt resource value: 0x7F090029
+			public const int title = 2131296297;
+			// aapt resource value: 0x7F090002
+			public const int toolbar = 2131296258;
+			// aapt resource value: 0x7F090004
+			public const int tvGvCompany = 2131296260;
+			// aapt resource value: 0x7F090005
+			public const int tvGvEmail = 2131296261;
+			// aapt resource value: 0x7F090003
+			public const int tvGvName = 2131296259;
+			// aapt resource value: 0x7F09001F
+			public const int txtESSInnerMessage = 2131296287;
+			// aapt resource value: 0x7F090006
+			public const int txtError = 2131296262;
+			// aapt resource value: 0x7F090000
+			public const int txtField = 2131296256;
+			// aapt resource value: 0x7F090012
+			public const int txtLastSync = 2131296274;
+			// aapt resource value: 0x7F090024
+			public const int txtListItem = 2131296292;
+			// aapt resource value: 0x7F09000B
+			public const int txtLocation = 2131296267;
+			// aapt resource value: 0x7F090014
+			public const int txtName = 2131296276;
+			// aapt resource value: 0x7F09000C
+			public const int txtScanCount = 2131296268;
+			// aapt resource value: 0x7F09000E
+			public const int txtStatus = 2131296270;
+			// aapt resource value: 0x7F09000A
+			public const int txtTime = 2131296266;
+			// aapt resource value: 0x7F090009
+			public const int txtTopic = 2131296265;
+			// aapt resource value: 0x7F090015
+			public const int txtType = 2131296277;
+			// aapt resource value: 0x7F090001
+			public const int txtValue = 2131296257;
+			// aapt resource value: 0x7F090013
+			public const int userIcon = 2131296275;
 		}
 
 		public partial class Layout
 		{
-			// aapt resource value: 0x7F040000
-			public const int AttendeeDetail = 2130968576;
 			// aapt resource value: 0x7F040001
-			public const int BTScan = 2130968577;
+			public const int AttendeeDetail = 2130968577;
 			// aapt resource value: 0x7F040002
-			public const int CheckINListLayout = 2130968578;
+			public const int BTScan = 2130968578;
 			// aapt resource value: 0x7F040003
-			public const int eventstats = 2130968579;
+			public const int CheckINListLayout = 2130968579;
+			// aapt resource value: 0x7F040000
+			public const int attendee_detail_item = 2130968576;
 			// aapt resource value: 0x7F040004
-			public const int listviewitem = 2130968580;
+			public const int eventstats = 2130968580;
 			// aapt resource value: 0x7F040005
-			public const int shiny_signature = 2130968581;
+			public const int listviewitem = 2130968581;
 			// aapt resource value: 0x7F040006
-			public const int swipable_item = 2130968582;
+			public const int shiny_signature = 2130968582;
+			// aapt resource value: 0x7F040007
+			public const int swipable_item = 2130968583;
 		}
 
 		public partial class Menu

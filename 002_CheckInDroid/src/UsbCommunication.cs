@@ -44,7 +44,7 @@ namespace Check_In.Droid
 
 		public static UsbCommunication getInstance()
 		{
-			return usbComm;
+			return usbComm ?? newInstance();
 		}
 
 		public bool setUsbInterface(UsbManager manager, UsbDevice device)
