@@ -1,5 +1,5 @@
-using System;
 using System.IO;
+using Android.App;
 
 namespace Check_In.Droid
 {
@@ -10,8 +10,7 @@ namespace Check_In.Droid
     {
         public static string GetLocalFilePath(string filename)
         {
-            string path = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            return Path.Combine(path, filename);
+            return Path.Combine(Application.Context.FilesDir.AbsolutePath, filename);
         }
     }
 }
