@@ -68,12 +68,6 @@ namespace Check_In
         #endregion
 
         #region UpdateAttendeeAsync
-        public async Task<bool> UpdateAttendeeAsync(Attendee attendee)
-        {
-            // This is true only when exactly one row was updated; zero means no row with that key
-            // exists locally.
-            return (await conn.UpdateAsync(attendee) == 1);
-        }
         #endregion
 
         #region UpdateEventAsync

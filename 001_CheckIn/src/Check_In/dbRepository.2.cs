@@ -22,7 +22,8 @@ namespace Check_In
 
             try
             {
-                return await conn.Table<BadgeMap>().Where(o => o.MEID == vSEID.ToString() && o.Code == vBCode).FirstOrDefaultAsync();
+                string vSEIDText = vSEID.ToString();
+                return await conn.Table<BadgeMap>().Where(o => o.MEID == vSEIDText && o.Code == vBCode).FirstOrDefaultAsync();
             }
             catch
             {
@@ -38,7 +39,8 @@ namespace Check_In
 
             try
             {
-                return await conn.Table<BadgeMap>().Where(o => o.MEID == vSEID.ToString() && o.Code == vBCode).ToListAsync();
+                string vSEIDText = vSEID.ToString();
+                return await conn.Table<BadgeMap>().Where(o => o.MEID == vSEIDText && o.Code == vBCode).ToListAsync();
             }
             catch
             {
@@ -81,7 +83,8 @@ namespace Check_In
         {
             try
             {
-                return await conn.Table<Scans>().Where(o => o.ID == ID).FirstOrDefaultAsync();
+                var gID = new Guid(ID);
+                return await conn.Table<Scans>().Where(o => o.ID == gID).FirstOrDefaultAsync();
             }
             catch
             {
@@ -94,7 +97,8 @@ namespace Check_In
         {
             try
             {
-                return await conn.Table<Registered>().Where(o => o.ID == ID).FirstOrDefaultAsync();
+                var gID = new Guid(ID);
+                return await conn.Table<Registered>().Where(o => o.ID == gID).FirstOrDefaultAsync();
             }
             catch
             {
@@ -131,62 +135,6 @@ namespace Check_In
             }
         }
 
-        public async Task AddNewAttendeeAsync(Attendee vAttendee)
-        {
-            try
-            {
-                Attendee attendee = new Attendee()
-                {
-                    SessionID = vAttendee.SessionID,
-                    Current = vAttendee.Current,
-                    AttendeeVariables = vAttendee.AttendeeVariables,
-                    Comments = vAttendee.Comments,
-                    Company = vAttendee.Company,
-                    CompanyID = vAttendee.CompanyID,
-                    CompanyType = vAttendee.CompanyType,
-                    CreateDate = vAttendee.CreateDate,
-                    CreateUserID = vAttendee.CreateUserID,
-                    Email = vAttendee.Email,
-                    Exhibitor = vAttendee.Exhibitor,
-                    FirstName = vAttendee.FirstName,
-                    ID = vAttendee.ID,
-                    LastChange = vAttendee.LastChange,
-                    LastName = vAttendee.LastName,
-                    Mailings = vAttendee.Mailings,
-                    MiddleName = vAttendee.MiddleName,
-                    Registered = vAttendee.Registered,
-                    SendEmail = vAttendee.SendEmail,
-                    Status = vAttendee.Status,
-                    Suffix = vAttendee.Suffix,
-                    Title = vAttendee.Title,
-                    UpdateUserID = vAttendee.UpdateUserID,
-                    Bcode = vAttendee.Bcode
-                };
-
-               // A plain insert fails on a duplicate primary key, and that failure is silently
-               // ignored.
-               var maxScans  = await conn.InsertAsync(attendee);
-            }
-            catch
-            {
-            }
-        }
-
-        public async Task<int> GetSessionScanCount(string vSessionID)
-        {
-            try
-            {
-                // Result blocks the calling thread. A query failure surfaces as an
-                // AggregateException, which the catch-all still turns into 0.
-                return conn.Table<Scans>().Where(v =>
-                    v.SessionID == vSessionID).CountAsync().Result;
-            }
-            catch
-            {
-                return 0;
-            }
-        }
-
         public async Task<List<Scans>> GetScansForBCode(string vMEID, string vBCode)
         {
             // A malformed vMEID throws here, outside the try.
@@ -205,25 +153,12 @@ namespace Check_In
 
         }
 
-        public async Task<int> GetSessionRegisteredCount(string vSessionID)
-        {
-            try
-            {
-                // Failure is reported as 0, the same as "no registrations".
-                return await conn.Table<Registered>().Where(v =>
-                    v.SessionID == vSessionID).CountAsync();
-            }
-            catch
-            {
-                return 0;
-            }
-        }
-
         public async Task<List<Registered>> GetSessionRegistrations(string vSessionID, Guid vMEID)
         {
+            var gSessionID = new Guid(vSessionID);
             IEnumerable<Registered> records =
                 await conn.Table<Registered>().Where(v =>
-                    v.SessionID == vSessionID).ToListAsync();
+                    v.SessionID == gSessionID).ToListAsync();
 
             if (records != null)
             {
@@ -280,8 +215,9 @@ namespace Check_In
             {
                 // Blocks on Result. Any failure is reported as 0 scans, the same as "never
                 // scanned".
+                var gSessionID = new Guid(vSessionID);
                 return  conn.Table<Scans>().Where(v =>
-                            v.SessionID == vSessionID &&
+                            v.SessionID == gSessionID &&
                             v.CLID == vCLID).CountAsync().Result;
             }
             catch
@@ -310,8 +246,9 @@ namespace Check_In
             {
                 // Only scans already marked Posted are counted. Blocking and failure behave as in
                 // AttendeeSessionScans.
+                var gSessionID = new Guid(vSessionID);
                 return conn.Table<Scans>().Where(v =>
-                    v.SessionID == vSessionID &&
+                    v.SessionID == gSessionID &&
                     v.CLID == vCLID &&
                     v.Posted == true).CountAsync().Result;
             }
@@ -347,8 +284,9 @@ namespace Check_In
             List<Registered> scanList;
             try
             {
+                var gSessionID = new Guid(vSessionID);
                 scanList = await conn.Table<Registered>().Where(v =>
-                                    v.SessionID == vSessionID &&
+                                    v.SessionID == gSessionID &&
                                     v.CLID == vCLID).ToListAsync();
     
                 if (scanList == null)
@@ -374,8 +312,9 @@ namespace Check_In
             List<Scans> scanList;
             try
             {
+                var gSessionID = new Guid(vSessionID);
                 scanList = await conn.Table<Scans>().Where(v =>
-                                    v.SessionID == vSessionID &&
+                                    v.SessionID == gSessionID &&
                                     v.CLID == vCLID &&
                                     v.ScanOut == null).ToListAsync();
 
@@ -401,8 +340,9 @@ namespace Check_In
             List<Scans> scanList;
             try
             { 
+                   var gSessionID = new Guid(vSessionID);
                    scanList = await conn.Table<Scans>().Where(v =>
-                                    v.SessionID == vSessionID &&
+                                    v.SessionID == gSessionID &&
                                     v.CLID == vCLID).ToListAsync();
 
                 if (scanList == null)
@@ -431,24 +371,11 @@ namespace Check_In
                 // then throws. The catch returns null in that case.
                 return (await conn.Table<Attendee>().Where(v =>
                                     v.MEID == MEID &&
-                                    v.ID == vCLID).FirstOrDefaultAsync()).CLID;
+                                    v.ID == vCLID).FirstOrDefaultAsync()).CLID.ToString();
             }
             catch 
             {
                 return null;
-            }
-        }
-
-        public async Task AddNewScanAsync(Scans vScan)
-        {
-            try
-            {
-                // A plain insert fails on a duplicate key, and the error is swallowed. Use
-                // UpsertNewScanAsync to overwrite an existing scan.
-                await conn.InsertAsync(vScan);
-             }
-            catch
-            {
             }
         }
 
@@ -470,10 +397,11 @@ namespace Check_In
         /// </summary>
         public async Task<Guid> ValidateAccess(string vAttendeeID, string vSessionID, string vNow)
         {
-            string ztmpBadgeTypeID;
+            Guid ztmpBadgeTypeID;
             DateTime tmpDate;
 
             Guid tmpID = new System.Guid(vSessionID);
+            Guid gAttendeeID = new Guid(vAttendeeID);
 
             SessionType tmpSessionType =  await conn.Table<SessionType>().Where(st => st.SessionID == tmpID).FirstOrDefaultAsync();
 
@@ -486,13 +414,13 @@ namespace Check_In
                 String tmpTime = tmpDate.ToString("yyyyMMdd hh:mm:ss tt");
 
                 Registered tmpRegistered = conn.Table<Registered>().Where(r => r.SessionID == tmpID &&
-                                                                           r.AttendeeID == vAttendeeID).FirstOrDefaultAsync().Result;
+                                                                           r.AttendeeID == gAttendeeID).FirstOrDefaultAsync().Result;
                 if (tmpRegistered == null)
                 { 
                     // The sync-and-retry only runs when the attendee has no registration for any
                     // session. An attendee registered elsewhere but not here is refused
                     // immediately.
-                    if (conn.Table<Registered>().Where(r => r.AttendeeID == vAttendeeID).FirstOrDefaultAsync().Result == null)
+                    if (conn.Table<Registered>().Where(r => r.AttendeeID == gAttendeeID).FirstOrDefaultAsync().Result == null)
                     { 
                         // here we sync some data because they must have registered for this
                         // so in case they used another device
@@ -500,7 +428,7 @@ namespace Check_In
                         { 
                             // one more try, if its still not there, tell them.
                             tmpRegistered = await conn.Table<Registered>().Where(r => r.SessionID == tmpID &&
-                                                                                  r.AttendeeID == vAttendeeID).FirstOrDefaultAsync();
+                                                                                  r.AttendeeID == gAttendeeID).FirstOrDefaultAsync();
 
                             if (tmpRegistered == null)
                             {
@@ -530,9 +458,7 @@ namespace Check_In
                 }
                 else
                 {
-                    // The Guid constructor throws when the registration ID is not in GUID format,
-                    // and nothing here catches it.
-                    return new Guid(tmpRegistered.ID);
+                    return tmpRegistered.ID;
                 }
             }
 
@@ -674,8 +600,10 @@ namespace Check_In
 
         public async Task SyncSessionScans(string vSessionID, string vMEID)
         {
+            var gSessionID = new Guid(vSessionID);
+            var gMEID = new Guid(vMEID);
             var currentRegistrations  = await conn.Table<Registered>()
-                                         .Where(v => v.SessionID == vSessionID && v.MEID == vMEID).ToListAsync();
+                                         .Where(v => v.SessionID == gSessionID && v.MEID == gMEID).ToListAsync();
         }
 
         public async Task<bool> DeleteScan(Scans vScan)

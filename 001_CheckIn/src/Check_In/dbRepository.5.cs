@@ -58,7 +58,8 @@ namespace Check_In
 			{
 				// Matches sessions on today's local calendar day by comparing the year, month and
 				// day of SDate with DateTime.Now, so the time of day in SDate is ignored.
-				gsSessions = await conn.Table<Session>().Where(v => v.MasterEventID == vID && v.SDate.Year == dt.Year && v.SDate.Month == dt.Month && v.SDate.Day == dt.Day).ToListAsync();
+				DateTime dayStart = dt.Date, dayEnd = dt.Date.AddDays(1);
+				gsSessions = await conn.Table<Session>().Where(v => v.MasterEventID == vID && v.SDate >= dayStart && v.SDate < dayEnd).ToListAsync();
 			    if (gsSessions.Count == 0)
 				{
 					// With no session today, this refills gsSessions with every session of the

@@ -5,13 +5,14 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 
 using ModernHttpClient;
-
-using CIService.CheckInService;
-using DRAVOFEN = CIService.CheckInService;
+using Xamarin.Forms;
 
 namespace Check_In
 {
-	public class dbRepository
+	using CIService.CheckInService;
+	using DRAVOFEN = CIService.CheckInService;
+
+	public partial class dbRepository
 	{
 		SQLiteAsyncConnection conn;
 		public bool internetExists;
@@ -57,6 +58,10 @@ namespace Check_In
 					conn.CreateTableAsync<GType>().Wait();
 					conn.CreateTableAsync<AType>().Wait();
 					conn.CreateTableAsync<BadgeMap>().Wait();
+					conn.CreateTableAsync<BadgeMapNew>().Wait();
+					conn.CreateTableAsync<Location>().Wait();
+					conn.CreateTableAsync<SessionType>().Wait();
+					conn.CreateTableAsync<EventSetting>().Wait();
 
 				}
 				catch (Exception e)
@@ -118,10 +123,6 @@ namespace Check_In
                     return await conn.Table<Location>().Where(v => v.EventID == vEventID).ToListAsync();
 				}
         }
-		public async Task UpdateEventAsync(Event vEvent)
-		{
-			await conn.UpdateAsync(vEvent);
-		}
 
 		/// <summary>
 		/// Downloads every event assigned to this serial number and device ID. For each event it
@@ -247,11 +248,6 @@ namespace Check_In
 
 		}
 
-		public async Task GetAllEvents()
-		{
-			gEvents = await conn.QueryAsync<Event>("Select * From Event order by Name");
-		}
-
 		/// <summary>
 		/// Throws on a malformed ID (Guid.Parse) and when no row matches (FirstAsync).
 		/// </summary>
@@ -267,14 +263,10 @@ namespace Check_In
 
 		}
 
-		public async Task GetAllSEvents()
-		{
-			gSEvents = await conn.QueryAsync<SEvent>("Select * From SEvent");
-		}
-
 		public async Task<SEvent> GetSEvent(string vSEventID)
 		{
-			return await conn.Table<SEvent>().Where(v=>v.ID ==vSEventID).FirstAsync();
+			Guid gSEventID = new Guid(vSEventID);
+			return await conn.Table<SEvent>().Where(v=>v.ID ==gSEventID).FirstAsync();
 		}
 
 		public async Task AddNewSessionAsync(Session vSession)
@@ -288,26 +280,10 @@ namespace Check_In
 			await conn.InsertOrReplaceAsync(vGType);
 		}
 
-		public async Task AddNewATypeAsync(AType vAType)
-		{
-			await conn.InsertOrReplaceAsync(vAType);
-
-		}
-
 		public async Task AddNewRegisteredAsync(Registered vRegistered)
 		{
 			await conn.InsertAsync(vRegistered);
 
-		}
-
-		public async Task UpdateRegisteredAsync(Registered vRegistered)
-		{
-			await conn.UpdateAsync(vRegistered);
-		}
-
-		public async Task InsertRegisteredAsync(Registered vRegistered)
-		{
-			await conn.InsertAsync(vRegistered);
 		}
 
 		/// <summary>
@@ -317,7 +293,8 @@ namespace Check_In
 		{
 			string vMEID = "";
 
-			SEvent sEvent = await conn.Table<SEvent>().Where(v => v.ID == vSEventID).FirstAsync();
+			Guid gSEventID = new Guid(vSEventID);
+			SEvent sEvent = await conn.Table<SEvent>().Where(v => v.ID == gSEventID).FirstAsync();
 			vMEID = sEvent.MasterEventID;
 			return vMEID;
 		}
@@ -358,8 +335,9 @@ namespace Check_In
 				{
 					// The attendee lookup is by badge ID. BarCode stays unset when the attendee is
 					// not stored locally.
-					Attendee a = await conn.Table<Attendee>().Where(v => v.ID == vScan.BadgeID).FirstOrDefaultAsync();
-					registered.ID = Guid.NewGuid().ToString();
+					var badgeId = vScan.BadgeID.ToString();
+					Attendee a = await conn.Table<Attendee>().Where(v => v.ID == badgeId).FirstOrDefaultAsync();
+					registered.ID = Guid.NewGuid();
 					registered.AttendeeID = vScan.BadgeID;
 					registered.BadgeID = vScan.BadgeID;
 					registered.ScanType = (int)vScan.ScanType;
@@ -498,7 +476,8 @@ namespace Check_In
 		public async Task<string[]> GetTypes(string vSessionID)
 		{
 			string[] vT = new string[3];
-			Session s = await conn.Table<Session>().Where(v=>v.ID == vSessionID).FirstAsync();
+			Guid gSessionID = new Guid(vSessionID);
+			Session s = await conn.Table<Session>().Where(v=>v.ID == gSessionID).FirstAsync();
 			vT[0] = s.AttendeeTypeIdList;
 			vT[1] = s.AttendeeTypeNameList;
 			vT[2] = s.AttendeeAccessGroupNameList;
@@ -506,17 +485,14 @@ namespace Check_In
 			return vT;
 		}
 
-		public async Task GetAllSessions(string vMEID)
-		{
-			gsSessions = await conn.QueryAsync<Session>("Select * From Session where MasterEventID = ? order by name", vMEID);
-		}
 		public async Task GetAllSessionsByDate(string vMEID)
 		{
 			gsSessions = await conn.QueryAsync<Session>("Select * From Session where MasterEventID = ? order by StartTime, Name", vMEID);
 		}
 		public async Task<Session> GetSession(string vSID)
 		{
-			return await conn.Table<Session>().Where(v=>v.ID == vSID).FirstAsync();
+			Guid gSID = new Guid(vSID);
+			return await conn.Table<Session>().Where(v=>v.ID == gSID).FirstAsync();
 		}
 
 		/// <summary>
@@ -586,7 +562,8 @@ namespace Check_In
 			// The paging offset starts at the local row count, so a later call resumes after the
 			// attendees already stored. For example, with 250 rows stored the first request skips
 			// 250.
-			int tCnt = await conn.Table<Attendee>().Where(v => v.MasterEventID == new Guid(vMEID)).CountAsync();
+			Guid gMEID = new Guid(vMEID);
+			int tCnt = await conn.Table<Attendee>().Where(v => v.MasterEventID == gMEID).CountAsync();
 
 			Task.Run(async () =>
 			{
@@ -642,7 +619,8 @@ namespace Check_In
 		/// </summary>
 		public async Task UpdateLastBSync(string vMEID, DateTime BSync)
 		{
-			Event t = await conn.Table<Event>().Where(v => v.ID == Guid.Parse(vMEID)).FirstOrDefaultAsync();
+			Guid gMEID = Guid.Parse(vMEID);
+			Event t = await conn.Table<Event>().Where(v => v.ID == gMEID).FirstOrDefaultAsync();
 			if (t != null)
 			{
 				t.BSync = BSync;
@@ -688,7 +666,7 @@ namespace Check_In
 		public async Task GetAllBadgeMaps(string vMEID)
 		{
 			Guid tmpID = new Guid(vMEID);
-			gBMaps = await conn.Table<BadgeMapNew>().Where(v => v.MasterEventID == vMEID).ToListAsync();
+			gBMaps = await conn.Table<BadgeMapNew>().Where(v => v.MasterEventID == tmpID).ToListAsync();
 
 		}
 
@@ -926,7 +904,8 @@ namespace Check_In
 
 					 // All unposted attendees of the event are sent. Unlike GetUnpostedCount, this
 					 // does not filter on check-in time.
-					 foreach (Attendee vAttendee in await conn.Table<Attendee>().Where(v => v.Posted == false && v.MasterEventID == Guid.Parse(vMEID)).ToListAsync())
+					 Guid gMEID = Guid.Parse(vMEID);
+					 foreach (Attendee vAttendee in await conn.Table<Attendee>().Where(v => v.Posted == false && v.MasterEventID == gMEID).ToListAsync())
 					 {
 
 						 vAttendee.BadgeType = "Manual Add";
@@ -1016,24 +995,6 @@ namespace Check_In
 
 		}
 
-		/// <summary>
-		/// Throws when the attendee is not stored locally. GetAttendee returns null in that case
-		/// instead.
-		/// </summary>
-		public async Task<string> GetAttendeeName(string vAttendeeID)
-		{
-			Attendee a = await conn.Table<Attendee>().Where(v=>v.ID==vAttendeeID).FirstAsync();
-
-			return a.FullName;
-		}
-
-		public async Task<Attendee> GetAttendee(string vAttendeeID)
-		{
-			Attendee a = await conn.Table<Attendee>().Where(v => v.ID == vAttendeeID).FirstOrDefaultAsync();
-
-			return a;
-		}
-
 		public async Task<GType> GetAccessByGType(string vAType, string vEventID)
 		{
 			Guid gEventID = Guid.Parse(vEventID);
@@ -1048,7 +1009,7 @@ namespace Check_In
 		{
 			Guid gCLID = Guid.Parse(vCLID);
 			Guid gEventID = Guid.Parse(vEventID);
-			return await conn.Table<Attendee>().Where(v => v.ID == gCLID && v.MasterEventID == gEventID).FirstOrDefaultAsync();
+			return await conn.Table<Attendee>().Where(v => v.ID == vCLID && v.MasterEventID == gEventID).FirstOrDefaultAsync();
 		}
 
 	}

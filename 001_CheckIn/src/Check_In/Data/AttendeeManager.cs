@@ -29,7 +29,7 @@ namespace Check_In.Data
         {
             BasicHttpBinding basicHttpBinding = new BasicHttpBinding();
 
-            return new wsLRSoapClient(basicHttpBinding, new EndpointAddress(lrUrl));
+            return new wsLRSoapClient(basicHttpBinding, new EndpointAddress(ServerAddress.Resolve(lrUrl)));
         }
 
         public async Task<bool> isAvailable()
@@ -41,7 +41,7 @@ namespace Check_In.Data
                 // A plain HTTP GET with a 5-second limit checks that the host answers before a
                 // SOAP ping is attempted, so an unreachable server fails fast instead of waiting
                 // on the WCF timeouts.
-                result = await client.GetAsync(new Uri(lrUrl)).ConfigureAwait(false);
+                result = await client.GetAsync(new Uri(ServerAddress.Resolve(lrUrl))).ConfigureAwait(false);
             }
             catch (Exception e)
             {

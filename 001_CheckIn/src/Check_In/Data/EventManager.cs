@@ -20,7 +20,7 @@ namespace Check_In.Data
 		{
 			// Each call builds a new client, so the Completed handler attached to it fires only
 			// for that one request.
-			return new wsEventsSoapClient (new BasicHttpBinding (), new EndpointAddress (Url));
+			return new wsEventsSoapClient (new BasicHttpBinding (), new EndpointAddress (ServerAddress.Resolve (Url)));
 		}
 
 		/// <summary>
@@ -40,7 +40,7 @@ namespace Check_In.Data
 				// The plain GET to the service URL, with a 5000 ms timeout, runs first. This lets
 				// an unreachable host fail fast before the SOAP Ping is tried. A non-success
 				// status returns false without setting lastError.
-				resp = await new HttpClient (new NativeMessageHandler ()) { Timeout = new TimeSpan (0, 0, 0, 0, 5000) }.GetAsync (new Uri (Url));
+				resp = await new HttpClient (new NativeMessageHandler ()) { Timeout = new TimeSpan (0, 0, 0, 0, 5000) }.GetAsync (new Uri (ServerAddress.Resolve (Url)));
 			} catch (Exception ex) {
 				lastError = ex.Message;
 				return false;
