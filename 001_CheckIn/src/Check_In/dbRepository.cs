@@ -282,7 +282,7 @@ namespace Check_In
 
 		public async Task AddNewRegisteredAsync(Registered vRegistered)
 		{
-			await conn.InsertAsync(vRegistered);
+			await conn.InsertOrReplaceAsync(vRegistered);
 
 		}
 
