@@ -1,6 +1,6 @@
-namespace SessionServiceSoap {
     using System;
     using System.ServiceModel;
+    using Check_In.CTServices;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -218,18 +218,6 @@ namespace SessionServiceSoap {
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
         
         public SessionServiceSoapClient() {
-        }
-        
-        public SessionServiceSoapClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public SessionServiceSoapClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public SessionServiceSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public SessionServiceSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
@@ -2896,4 +2884,3 @@ namespace SessionServiceSoap {
             }
         }
     }
-}
