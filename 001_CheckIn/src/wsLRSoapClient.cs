@@ -83,18 +83,6 @@ public class wsLRSoapClient : System.ServiceModel.ClientBase<wsLRSoap>, wsLRSoap
     public wsLRSoapClient() {
     }
     
-    public wsLRSoapClient(string endpointConfigurationName) : 
-            base(endpointConfigurationName) {
-    }
-    
-    public wsLRSoapClient(string endpointConfigurationName, string remoteAddress) : 
-            base(endpointConfigurationName, remoteAddress) {
-    }
-    
-    public wsLRSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-            base(endpointConfigurationName, remoteAddress) {
-    }
-    
     public wsLRSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
             base(binding, remoteAddress) {
     }
