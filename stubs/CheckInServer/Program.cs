@@ -3,11 +3,9 @@
 // path of its URL, from data kept in memory (Store, loaded from data.json beside it).
 // Run: dotnet run --project stubs/CheckInServer -- --urls http://127.0.0.1:5080
 using System;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using System.Xml;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
