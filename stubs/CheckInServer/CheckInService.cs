@@ -9,12 +9,14 @@ using System.ServiceModel.Description;
 using System.Threading.Tasks;
 using System.Xml;
 using Check_In;
-using CIService.CheckInService;
 using Microsoft.AspNetCore.Http;
-using Attendee = Check_In.Attendee;
 
 namespace CheckInServer
 {
+    // Inside the namespace, so that the check-in service's message types win over the same-named global proxy types.
+    using CIService.CheckInService;
+    using Attendee = Check_In.Attendee;
+
     public class CheckInService
     {
         public const string Ns = "https://service.checkin.example/";
