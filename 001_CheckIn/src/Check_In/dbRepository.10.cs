@@ -200,9 +200,6 @@ namespace Check_In
                     }
                     else
                     {
-                        // For a row that already exists, the stored Posted flag is kept and the
-                        // incoming Posted value is ignored; only a brand new row takes Posted from
-                        // the caller.
                         await conn.InsertOrReplaceAsync(new Scans()
                         {
                             Deleted = vScan.Deleted,
@@ -211,7 +208,7 @@ namespace Check_In
                             AttendeeID = vScan.AttendeeID,
                             CLID = vScan.CLID,
                             ID = vScan.ID,
-                            Posted = v.Posted,
+                            Posted = vScan.Posted,
                             ScanIn = vScan.ScanIn,
                             ScanOut = vScan.ScanOut,
                             SessionID = vScan.SessionID

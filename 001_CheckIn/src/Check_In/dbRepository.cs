@@ -33,7 +33,7 @@ namespace Check_In
 			// and conn does all queries. WAL journaling lets one connection read while the other
 			// writes.
 			this.connS = new SQLiteConnection(dbPath, true);
-			this.connS.CreateCommand("PRAGMA journal_mode=WAL").ExecuteQuery<object>();
+			this.connS.CreateCommand("PRAGMA journal_mode=WAL").ExecuteScalar<string>();
 
 			this.conn = new SQLiteAsyncConnection(dbPath, true);
 			this.conn.ExecuteAsync("PRAGMA journal_mode=WAL");
