@@ -143,7 +143,7 @@ namespace Android.Content
         {
             get
             {
-                string dir = Environment.GetEnvironmentVariable("CHECKIN_DATA");
+                string dir = System.Environment.GetEnvironmentVariable("CHECKIN_DATA");
                 if (string.IsNullOrEmpty(dir))
                     dir = Path.Combine(Path.GetTempPath(), "checkin-android");
                 Directory.CreateDirectory(dir);

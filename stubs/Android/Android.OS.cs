@@ -49,6 +49,27 @@ namespace Android.OS
         }
     }
 
+    /// <summary>The device's storage folders, all under the stand-in's data folder (Context.DataFolder).</summary>
+    public static class Environment
+    {
+        public static Java.IO.File DataDirectory
+        {
+            get { return Folder("data"); }
+        }
+
+        public static Java.IO.File ExternalStorageDirectory
+        {
+            get { return Folder("external"); }
+        }
+
+        static Java.IO.File Folder(string name)
+        {
+            string dir = System.IO.Path.Combine(Context.DataFolder, name);
+            System.IO.Directory.CreateDirectory(dir);
+            return new Java.IO.File(dir);
+        }
+    }
+
     public class Looper : Java.Lang.Object
     {
         public static Looper MainLooper { get; } = new Looper();
@@ -131,7 +152,7 @@ namespace Android.Provider
             {
                 if (name != AndroidId)
                     return null;
-                byte[] hash = SHA256.HashData(Encoding.UTF8.GetBytes(Environment.MachineName));
+                byte[] hash = SHA256.HashData(Encoding.UTF8.GetBytes(System.Environment.MachineName));
                 return Convert.ToHexString(hash, 0, 8).ToLowerInvariant();
             }
         }
