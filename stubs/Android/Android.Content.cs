@@ -248,11 +248,6 @@ namespace Android.Content
             return Put(name, value);
         }
 
-        public Intent PutExtra(string name, long value)
-        {
-            return Put(name, value);
-        }
-
         public Intent PutExtra(string name, string value)
         {
             return Put(name, value);
@@ -279,11 +274,6 @@ namespace Android.Content
         }
 
         public int GetIntExtra(string name, int defaultValue)
-        {
-            return Get(name, defaultValue);
-        }
-
-        public long GetLongExtra(string name, long defaultValue)
         {
             return Get(name, defaultValue);
         }

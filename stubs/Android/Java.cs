@@ -7,16 +7,6 @@ namespace Java.Lang
 {
     public class Object : IDisposable
     {
-        readonly object value;
-
-        public Object()
-        {
-        }
-
-        Object(object value)
-        {
-            this.value = value;
-        }
 
         public static implicit operator Object(int value)
         {
@@ -30,11 +20,6 @@ namespace Java.Lang
 
         public virtual void Dispose()
         {
-        }
-
-        public override string ToString()
-        {
-            return value != null ? value.ToString() : base.ToString();
         }
     }
 
@@ -245,13 +230,6 @@ namespace Java.Nio
             position = newPosition;
             return this;
         }
-
-        public Buffer Flip()
-        {
-            limit = position;
-            position = 0;
-            return this;
-        }
     }
 
     public class ByteBuffer : Buffer
@@ -273,11 +251,6 @@ namespace Java.Nio
         public static ByteBuffer Wrap(byte[] array)
         {
             return new ByteBuffer(array);
-        }
-
-        public byte[] ToArray()
-        {
-            return data;
         }
 
         public ByteBuffer Get(byte[] dst)
