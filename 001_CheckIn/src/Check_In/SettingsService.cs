@@ -10,7 +10,7 @@ namespace Check_In
     /// </summary>
     public static class SettingsService
     {
-        static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "settings.xml");
+        static string FilePath => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "settings.xml");
 
         static XElement Load()
         {
