@@ -1,0 +1,40 @@
+using System;
+using System.Threading.Tasks;
+using Check_In;
+using Check_In.Droid;
+using Xunit;
+
+namespace Check_In.Tests
+{
+    /// <summary>
+    /// The app's own classes that are not screens, as the app runs them on the stand-in host.
+    /// </summary>
+    public class DroidTests : ServerTestBase
+    {
+        const string SEventId = "b1d0c8a2-5e3f-4c71-8a62-1f0e9d3c2b11";
+
+        void SetBadgeConfig(string config)
+        {
+            rows.InsertOrReplace(new SEvent { ID = new Guid(SEventId), MasterEventID = EventId, BadgeConfig = config });
+        }
+
+        static string Layout(string separator, int clid, int fname, int lname, int type) =>
+            "<Badge><Event/><Layout Separator=\"" + separator + "\"><Replace><R Find=\"^\" With=\"|\"/></Replace>" +
+            "<Fields><F CLID=\"" + clid + "\"/><F FName=\"" + fname + "\"/><F LName=\"" + lname + "\"/><F Type=\"" + type + "\"/></Fields></Layout></Badge>";
+
+        [Fact]
+        public async Task J14_ProcessBadge_SplitsTheScanByTheEventsBadgeLayout()
+        {
+            SetBadgeConfig(Layout("124", 1, 2, 3, 4));
+            clsBadgeScan split = await Check_In.Droid.clsPublic.ProcessBadge(SEventId, "A1001^Ada|Lovelace");
+            Assert.Equal(("A1001", "Ada", "Lovelace", ""), (split.CLID, split.FName, split.LName, split.AType));
+
+            SetBadgeConfig(Layout("-1", 1, 2, 3, 4));
+            clsBadgeScan whole = await Check_In.Droid.clsPublic.ProcessBadge(SEventId, "A1001|Ada");
+            Assert.Equal(("A1001|Ada", ""), (whole.CLID, whole.FName));
+
+            SetBadgeConfig(" ");
+            Assert.Null(await Check_In.Droid.clsPublic.ProcessBadge(SEventId, "A1001"));
+        }
+    }
+}
