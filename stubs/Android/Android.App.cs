@@ -27,6 +27,7 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute
     {
+        public string Name { get; set; }
         public string Label { get; set; }
         public bool MainLauncher { get; set; }
         public string Theme { get; set; }

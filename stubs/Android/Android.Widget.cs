@@ -1,5 +1,5 @@
 // Stand-in for the Android platform: Android.Widget (text, buttons, images, lists, progress bars, adapters, toasts).
-// Plain behaviour: properties keep what is set; an adapter set on a list is kept (nothing is drawn); toasts print.
+// Plain behaviour: properties keep what is set; an adapter set on a list is kept (nothing is drawn), a row click is an event that PerformItemClick raises; toasts print.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -136,13 +136,85 @@ namespace Android.Widget
         }
     }
 
-    public class ListView : ViewGroup
+    public abstract class AdapterView : ViewGroup
+    {
+        protected AdapterView(Context context) : base(context)
+        {
+        }
+
+        public event EventHandler<ItemClickEventArgs> ItemClick;
+        public event EventHandler<ItemLongClickEventArgs> ItemLongClick;
+
+        public bool PerformItemClick(View view, int position, long id)
+        {
+            EventHandler<ItemClickEventArgs> handler = ItemClick;
+            if (handler == null)
+                return false;
+            handler(this, new ItemClickEventArgs(this, view, position, id));
+            return true;
+        }
+
+        /// <summary>Host hook: the user presses and holds the row at <paramref name="position"/>.</summary>
+        public bool PerformItemLongClick(View view, int position, long id)
+        {
+            EventHandler<ItemLongClickEventArgs> handler = ItemLongClick;
+            if (handler == null)
+                return false;
+            ItemLongClickEventArgs args = new ItemLongClickEventArgs(true, this, view, position, id);
+            handler(this, args);
+            return args.Handled;
+        }
+
+        public class ItemClickEventArgs : EventArgs
+        {
+            public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
+            {
+                Parent = parent;
+                View = view;
+                Position = position;
+                Id = id;
+            }
+
+            public AdapterView Parent { get; }
+            public View View { get; }
+            public int Position { get; }
+            public long Id { get; }
+        }
+
+        public class ItemLongClickEventArgs : EventArgs
+        {
+            public ItemLongClickEventArgs(bool handled, AdapterView parent, View view, int position, long id)
+            {
+                Handled = handled;
+                Parent = parent;
+                View = view;
+                Position = position;
+                Id = id;
+            }
+
+            public bool Handled { get; set; }
+            public AdapterView Parent { get; }
+            public View View { get; }
+            public int Position { get; }
+            public long Id { get; }
+        }
+    }
+
+    public class ListView : AdapterView
     {
         public ListView(Context context) : base(context)
         {
         }
 
         public IListAdapter Adapter { get; set; }
+        public bool FastScrollEnabled { get; set; }
+    }
+
+    public interface ISectionIndexer
+    {
+        int GetPositionForSection(int sectionIndex);
+        int GetSectionForPosition(int position);
+        Java.Lang.Object[] GetSections();
     }
 
     public interface IListAdapter
