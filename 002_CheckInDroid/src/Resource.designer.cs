@@ -148,6 +148,32 @@ namespace Check_In.Droid
 			public const int txtValue = 2131296257;
 			// aapt resource value: 0x7F090013
 			public const int userIcon = 2131296275;
+			// aapt resource value: 0x7F090100
+			public const int lvEvents = 2131296512;
+			// aapt resource value: 0x7F090101
+			public const int txtSerial = 2131296513;
+			// aapt resource value: 0x7F090102
+			public const int btnAddEvent = 2131296514;
+			// aapt resource value: 0x7F090103
+			public const int lvSessions = 2131296515;
+			// aapt resource value: 0x7F090104
+			public const int btnRFID = 2131296516;
+			// aapt resource value: 0x7F090105
+			public const int btnSerial = 2131296517;
+			// aapt resource value: 0x7F090106
+			public const int btnKeyboard = 2131296518;
+			// aapt resource value: 0x7F090107
+			public const int lvDevices = 2131296519;
+			// aapt resource value: 0x7F090108
+			public const int chkMust = 2131296520;
+			// aapt resource value: 0x7F090109
+			public const int chkLive = 2131296521;
+			// aapt resource value: 0x7F09010A
+			public const int txtAccess = 2131296522;
+			// aapt resource value: 0x7F09010B
+			public const int txtAllowed = 2131296523;
+			// aapt resource value: 0x7F09010C
+			public const int btnSave = 2131296524;
 		}
 
 		public partial class Layout
@@ -168,6 +194,18 @@ namespace Check_In.Droid
 			public const int shiny_signature = 2130968582;
 			// aapt resource value: 0x7F040007
 			public const int swipable_item = 2130968583;
+			// aapt resource value: 0x7F040100
+			public const int Main = 2130968832;
+			// aapt resource value: 0x7F040101
+			public const int eventitem = 2130968833;
+			// aapt resource value: 0x7F040102
+			public const int sessions = 2130968834;
+			// aapt resource value: 0x7F040103
+			public const int sessionitem = 2130968835;
+			// aapt resource value: 0x7F040104
+			public const int listbt = 2130968836;
+			// aapt resource value: 0x7F040105
+			public const int ssettings = 2130968837;
 		}
 
 		public partial class Menu
