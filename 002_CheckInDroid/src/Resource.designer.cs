@@ -148,6 +148,20 @@ namespace Check_In.Droid
 			public const int txtValue = 2131296257;
 			// aapt resource value: 0x7F090013
 			public const int userIcon = 2131296275;
+			// aapt resource value: 0x7F090200
+			public const int txtSearch = 2131296768;
+			// aapt resource value: 0x7F090201
+			public const int lvAttendees = 2131296769;
+			// aapt resource value: 0x7F090202
+			public const int lvRegistered = 2131296770;
+			// aapt resource value: 0x7F090203
+			public const int imgQRCode = 2131296771;
+			// aapt resource value: 0x7F090204
+			public const int txtQRName = 2131296772;
+			// aapt resource value: 0x7F090205
+			public const int texture = 2131296773;
+			// aapt resource value: 0x7F090206
+			public const int btnCapture = 2131296774;
 		}
 
 		public partial class Layout
@@ -168,6 +182,14 @@ namespace Check_In.Droid
 			public const int shiny_signature = 2130968582;
 			// aapt resource value: 0x7F040007
 			public const int swipable_item = 2130968583;
+			// aapt resource value: 0x7F040200
+			public const int CheckIn = 2130969088;
+			// aapt resource value: 0x7F040201
+			public const int SCheckIn = 2130969089;
+			// aapt resource value: 0x7F040202
+			public const int QRCode = 2130969090;
+			// aapt resource value: 0x7F040203
+			public const int Experience = 2130969091;
 		}
 
 		public partial class Menu

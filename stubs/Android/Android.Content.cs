@@ -31,6 +31,7 @@ namespace Android.Content
         public const string BluetoothService = "bluetooth";
         public const string LayoutInflaterService = "layout_inflater";
         public const string CameraService = "camera";
+        public const string InputMethodService = "input_method";
 
         static readonly List<Tuple<BroadcastReceiver, IntentFilter>> receivers = new List<Tuple<BroadcastReceiver, IntentFilter>>();
         static readonly Dictionary<string, SharedPreferences> preferences = new Dictionary<string, SharedPreferences>();
@@ -47,6 +48,8 @@ namespace Android.Content
                     return LayoutInflater.From(this);
                 case CameraService:
                     return new Android.Hardware.Camera2.CameraManager();
+                case InputMethodService:
+                    return new Android.Views.InputMethods.InputMethodManager();
                 default:
                     return null;
             }

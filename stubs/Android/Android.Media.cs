@@ -15,13 +15,39 @@ namespace Android.Graphics
     {
         Jpeg = 256
     }
+
+    /// <summary>The frames of a preview: the stand-in camera draws none.</summary>
+    public class SurfaceTexture : Java.Lang.Object
+    {
+        public void SetDefaultBufferSize(int width, int height)
+        {
+        }
+    }
 }
 
 namespace Android.Views
 {
     public class Surface : Java.Lang.Object
     {
+        internal Surface()
+        {
+        }
+
+        public Surface(Android.Graphics.SurfaceTexture surfaceTexture)
+        {
+        }
+
         internal Android.Media.ImageReader Reader { get; set; }
+    }
+
+    /// <summary>A view showing a camera preview through its surface texture.</summary>
+    public class TextureView : View
+    {
+        public TextureView(Context context) : base(context)
+        {
+        }
+
+        public Android.Graphics.SurfaceTexture SurfaceTexture { get; } = new Android.Graphics.SurfaceTexture();
     }
 }
 
@@ -197,6 +223,26 @@ namespace Android.Hardware.Camera2
         Off = 0,
         Auto = 1,
         ContinuousPicture = 4
+    }
+
+    public enum ControlAFTrigger
+    {
+        Idle = 0,
+        Start = 1,
+        Cancel = 2
+    }
+
+    public enum ControlAEMode
+    {
+        Off = 0,
+        On = 1,
+        OnAutoFlash = 2
+    }
+
+    public enum ControlAEPrecaptureTrigger
+    {
+        Idle = 0,
+        Start = 1
     }
 
     public enum ControlAFState

@@ -27,6 +27,14 @@ namespace Android.OS
     {
     }
 
+    public interface IBinder
+    {
+    }
+
+    public class Binder : Java.Lang.Object, IBinder
+    {
+    }
+
     public class Bundle : Java.Lang.Object
     {
     }

@@ -45,13 +45,6 @@ namespace Android.Views.Animations
     }
 }
 
-namespace Android.Views.InputMethods
-{
-    public class InputMethodManager : Java.Lang.Object
-    {
-    }
-}
-
 namespace Java.Interop
 {
     public class ExportAttribute : System.Attribute

@@ -88,6 +88,7 @@ namespace Android.Views
 
         public Context Context { get; }
         public int Id { get; set; }
+        public Android.OS.IBinder WindowToken { get; } = new Android.OS.Binder();
         public Java.Lang.Object Tag { get; set; }
         public ViewStates Visibility { get; set; }
         public StatusBarVisibility SystemUiVisibility { get; set; }
@@ -319,6 +320,25 @@ namespace Android.Views
         public void Inflate(int menuRes, IMenu menu)
         {
             LayoutLoader.InflateMenu(context, menuRes, (Menu)menu);
+        }
+    }
+}
+
+namespace Android.Views.InputMethods
+{
+    public enum HideSoftInputFlags
+    {
+        None = 0,
+        ImplicitOnly = 1,
+        NotAlways = 2
+    }
+
+    /// <summary>The stand-in has no soft keyboard: hiding it always succeeds.</summary>
+    public class InputMethodManager : Java.Lang.Object
+    {
+        public bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, HideSoftInputFlags flags)
+        {
+            return true;
         }
     }
 }

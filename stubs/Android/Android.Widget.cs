@@ -41,8 +41,22 @@ namespace Android.Widget
         {
         }
 
-        public string Text { get; set; } = "";
+        string text = "";
+
+        /// <summary>Setting the text raises TextChanged, as typing does.</summary>
+        public string Text
+        {
+            get { return text; }
+            set
+            {
+                text = value ?? "";
+                TextChanged?.Invoke(this, new Android.Text.TextChangedEventArgs(text));
+            }
+        }
+
         public Color? TextColor { get; private set; }
+
+        public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
 
         public void SetTextColor(Color color)
         {
@@ -143,6 +157,15 @@ namespace Android.Widget
         }
 
         public IListAdapter Adapter { get; set; }
+        public bool FastScrollEnabled { get; set; }
+    }
+
+    /// <summary>An adapter's section index, which a list's fast scroller shows.</summary>
+    public interface ISectionIndexer
+    {
+        Java.Lang.Object[] GetSections();
+        int GetPositionForSection(int sectionIndex);
+        int GetSectionForPosition(int position);
     }
 
     public interface IListAdapter
@@ -226,5 +249,18 @@ namespace Android.Widget
         {
             return (T)items[position];
         }
+    }
+}
+
+namespace Android.Text
+{
+    public class TextChangedEventArgs : EventArgs
+    {
+        public TextChangedEventArgs(IEnumerable<char> text)
+        {
+            Text = text;
+        }
+
+        public IEnumerable<char> Text { get; }
     }
 }
