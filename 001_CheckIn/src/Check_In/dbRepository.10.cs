@@ -195,7 +195,9 @@ namespace Check_In
                             Posted = vScan.Posted,
                             ScanIn = vScan.ScanIn,
                             ScanOut = vScan.ScanOut,
-                            SessionID = vScan.SessionID
+                            SessionID = vScan.SessionID,
+                            SISign = vScan.SISign,
+                            SOSign = vScan.SOSign
                         });
                     }
                     else
@@ -211,7 +213,9 @@ namespace Check_In
                             Posted = vScan.Posted,
                             ScanIn = vScan.ScanIn,
                             ScanOut = vScan.ScanOut,
-                            SessionID = vScan.SessionID
+                            SessionID = vScan.SessionID,
+                            SISign = vScan.SISign,
+                            SOSign = vScan.SOSign
                         });
                     }
                 }
@@ -229,7 +233,9 @@ namespace Check_In
                         Posted = vScan.Posted,
                         ScanIn = vScan.ScanIn,
                         ScanOut = vScan.ScanOut,
-                        SessionID = vScan.SessionID
+                        SessionID = vScan.SessionID,
+                        SISign = vScan.SISign,
+                        SOSign = vScan.SOSign
                     });
                 }
             }
