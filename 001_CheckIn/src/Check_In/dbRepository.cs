@@ -96,7 +96,7 @@ namespace Check_In
 
 		public async Task AddNewBadgeMapAsync(BadgeMapNew vBadgeMap)
 		{
-			await conn.InsertAsync(vBadgeMap);
+			await conn.InsertOrReplaceAsync(vBadgeMap);
 		}
 
 		/// <summary>
@@ -452,8 +452,6 @@ namespace Check_In
 				gE.GetEventRequestBody.SerialNumber = await SettingsService.Get<string>("SerialNumber");
 				gE.GetEventRequestBody.DeviceID = DependencyService.Get<IInfo>().GetIdentifier();
 
-
-				Event gEvent = await GetEvent(vEventID);
 
 				GetMastBadgeMapsByEventRequest gBR = new GetMastBadgeMapsByEventRequest();
 				gBR.GetMastBadgeMapsByEventRequestBody = new GetMastBadgeMapsByEventRequestBody();
