@@ -52,7 +52,7 @@ namespace Check_In.Droid
             FindViewById<TextView>(Resource.Id.tvGvEmail).Text = a.Email.Trim();
             // Uses both the MEID extra and the attendee ID; a null result is treated as a network
             // failure.
-            gAttendeeDetail = await db.RetrieveAttendee(Intent.GetStringExtra("MEID"), gvAttendeeID);
+            gAttendeeDetail = await new Check_In.Data.EventManager().RetrieveAttendee(Intent.GetStringExtra("MEID"), gvAttendeeID);
             ListView ldetList = FindViewById<ListView>(Resource.Id.lvDetail);
             ProgressBar pDetProspect = FindViewById<ProgressBar>(Resource.Id.pbDetProspect);
             if (gAttendeeDetail != null)

@@ -1,0 +1,184 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.Views;
+using Android.Widget;
+using Check_In;
+using Check_In.Droid;
+using Torman.Swipeable;
+using Xamarin.Controls;
+using Xunit;
+
+namespace Check_In.Tests
+{
+    /// <summary>
+    /// The screens CheckIn, SCheckIn, QRCode, Experience, Signature and Detail through the Android stand-in, as a user
+    /// works them: each screen is started with the intent its caller builds, its views and swipe buttons are pressed,
+    /// and what it shows, what the device's SQLite file holds and what reached the server are read.
+    /// </summary>
+    public class ScreenTestsB : ServerTestBase
+    {
+        static T Open<T>(Intent intent) where T : Activity
+        {
+            Application.Context.StartActivity(intent);
+            return Activity.Started.OfType<T>().Last();
+        }
+
+        static Intent For<T>(params (string Key, string Value)[] extras)
+        {
+            Intent intent = new Intent(Application.Context, typeof(T));
+            foreach (var extra in extras)
+                intent.PutExtra(extra.Key, extra.Value);
+            return intent;
+        }
+
+        /// <summary>Presses the swipe button titled <paramref name="title"/> on the row the adapter draws for <paramref name="position"/>.</summary>
+        static void Swipe(BaseAdapter adapter, int position, string title)
+        {
+            SwipeLayout row = (SwipeLayout)adapter.GetView(position, null, null);
+            row.SwipeButtons.Single(b => b.Item1.Title == title).Item1.PerformClick();
+        }
+
+        void StoreAttendees(params int[] numbers)
+        {
+            foreach (int n in numbers)
+                rows.Insert(Store.Attendees.Single(a => a.ID == AttendeeId(n)));
+        }
+
+        async Task<CheckIn> OpenCheckIn()
+        {
+            StoreAttendees(2, 3, 4);
+            CheckIn screen = Open<CheckIn>(For<CheckIn>(("MEID", EventId)));
+            await Eventually(() => screen.FindViewById<ListView>(Resource.Id.lvAttendees).Adapter != null);
+            return screen;
+        }
+
+        [Fact]
+        public async Task J25_Signature_ReturnsThePngToBTScan_AndTheScanIsStoredWithIt()
+        {
+            await db.SyncAllSessions(EventId);
+            await db.LoadSessionByID(EventId);
+            rows.Execute("update Session set Signature = 1 where ID = ?", new Guid(Keynote));
+            StoreAttendees(1);
+            Open<MainActivity>(For<MainActivity>());
+            BTScan scan = Open<BTScan>(For<BTScan>(("SID", Keynote), ("MEID", EventId)));
+            await Eventually(() => scan.FindViewById<TextView>(Resource.Id.txtTopic).Text == "Opening Keynote");
+
+            foreach (char c in AttendeeId(1))
+                scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, c));
+            scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.Enter));
+            await Eventually(() => Activity.Started.Last() is Signature);
+
+            Signature signature = (Signature)Activity.Started.Last();
+            signature.FindViewById<SignaturePadView>(Resource.Id.signatureView).Draw(new PointF(1, 1), new PointF(40, 20));
+            signature.FindViewById<Button>(Resource.Id.clearButton).PerformClick();
+
+            await Eventually(() => rows.Table<Scans>().ToList().Any(s => s.CLID == AttendeeId(1) && s.SISign != null));
+            byte[] sign = rows.Table<Scans>().ToList().Single(s => s.CLID == AttendeeId(1)).SISign;
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, sign.Take(4));
+            Assert.Equal("Ada Lovelace Scanned In", scan.FindViewById<TextView>(Resource.Id.txtStatus).Text);
+        }
+
+        [Fact]
+        public async Task J27_CheckIn_ChecksInAndUnchecksAnAttendee_AndTheCheckInReachesTheServer()
+        {
+            CheckIn screen = await OpenCheckIn();
+            BaseAdapter list = (BaseAdapter)screen.FindViewById<ListView>(Resource.Id.lvAttendees).Adapter;
+            Assert.Equal(3, list.Count);
+            Assert.Equal(new[] { "D", "H", "T" }, ((ISectionIndexer)list).GetSections().Select(s => s.ToString()));
+
+            Swipe(list, 0, "Check-In");
+            await Eventually(() => rows.Get<Attendee>(AttendeeId(4)).Posted);
+            Assert.Equal("Edsger Dijkstra checked-in", screen.FindViewById<TextView>(Android.Resource.Id.text2).Text);
+            Assert.NotEqual(new DateTime(2000, 1, 1), rows.Get<Attendee>(AttendeeId(4)).CheckedIn);
+            Attendee onServer = Store.Attendees.Single(a => a.ID == AttendeeId(4));
+            Assert.Equal((rows.Get<Attendee>(AttendeeId(4)).CheckedIn, false), (onServer.CheckedIn, onServer.IsDeleted));
+
+            Swipe(list, 0, "Un-Check In");
+            await Eventually(() => Store.Attendees.Single(a => a.ID == AttendeeId(4)).IsDeleted);
+
+            screen.FindViewById<EditText>(Resource.Id.txtSearch).Text = "tur";
+            Assert.Equal(1, screen.FindViewById<ListView>(Resource.Id.lvAttendees).Adapter.Count);
+            screen.OnBackPressed();
+        }
+
+        [Fact]
+        public async Task J28_SCheckIn_ScansInAndOut_AllowsARefusedAttendee_AndUndoes()
+        {
+            await db.SyncAllSessions(EventId);
+            await db.LoadRegistrations(Workshop, EventId);
+            rows.Execute("update Registered set SState = 3 where CLID = ?", AttendeeId(2));
+            SCheckIn screen = Open<SCheckIn>(For<SCheckIn>(("SID", Workshop), ("MEID", EventId)));
+            ListView list = screen.FindViewById<ListView>(Resource.Id.lvRegistered);
+            await Eventually(() => list.Adapter != null);
+
+            Registered Reg(int n) => rows.Table<Registered>().ToList().Single(r => r.CLID == AttendeeId(n) && r.SessionID == new Guid(Workshop));
+            Scans Scan(int n) => rows.Table<Scans>().ToList().SingleOrDefault(s => s.CLID == AttendeeId(n));
+            async Task Press(int n, string title, Func<bool> done)
+            {
+                RegistrationsAdapter adapter = (RegistrationsAdapter)list.Adapter;
+                int position = Enumerable.Range(0, adapter.Count).Single(i => adapter[i].CLID == AttendeeId(n));
+                Swipe(adapter, position, title);
+                await Eventually(done);
+            }
+
+            await Press(1, "Scan In", () => Reg(1).SState == CLState.ScannedIn && Scan(1) != null);
+            Assert.Equal("Ada Lovelace Scanned In", screen.FindViewById<TextView>(Resource.Id.txtStatus).Text);
+            await Press(1, "Scan Out", () => Reg(1).SState == CLState.ScannedOut);
+            Assert.True(Scan(1).ScanOut > Scan(1).ScanIn);
+            await Press(1, "Undo Scan", () => Reg(1).SState == CLState.ScannedIn);
+            Assert.Equal(new DateTime(1900, 1, 1), Scan(1).ScanOut);
+
+            await Press(2, "Allow", () => Reg(2).SState == CLState.ScannedIn && Scan(2) != null);
+            await Press(2, "Undo Scan", () => Reg(2).SState == CLState.NotScanned);
+            Assert.True(Scan(2).Deleted);
+        }
+
+        [Fact]
+        public async Task J29_QRCode_OpensForAnAttendee_WithItsCodeAndName()
+        {
+            CheckIn screen = await OpenCheckIn();
+            Swipe((BaseAdapter)screen.FindViewById<ListView>(Resource.Id.lvAttendees).Adapter, 1, "QR Code");
+
+            QRCode qr = Assert.IsType<QRCode>(Activity.Started.Last());
+            Assert.Equal("Hopper, Grace", qr.FindViewById<TextView>(Resource.Id.txtQRName).Text);
+            Android.Graphics.Bitmap code = qr.FindViewById<ImageView>(Resource.Id.imgQRCode).ImageBitmap;
+            Assert.True(code.Width > 0 && code.Width == code.Height);
+            screen.OnBackPressed();
+        }
+
+        [Fact]
+        public void J30_Experience_SavesAPicture()
+        {
+            Experience screen = Open<Experience>(For<Experience>(("MEID", EventId)));
+            string file = screen.mFile.AbsolutePath;
+            File.Delete(file);
+
+            screen.FindViewById<Button>(Resource.Id.btnCapture).PerformClick();
+
+            byte[] jpeg = File.ReadAllBytes(file);
+            Assert.Equal(new byte[] { 0xFF, 0xD8 }, jpeg.Take(2));
+            Assert.Equal(Experience.STATE_PREVIEW, screen.mState);
+        }
+
+        [Fact]
+        public async Task J31_Detail_ListsAnAttendeesFields()
+        {
+            CheckIn screen = await OpenCheckIn();
+            Swipe((BaseAdapter)screen.FindViewById<ListView>(Resource.Id.lvAttendees).Adapter, 1, "Details");
+
+            Detail detail = Assert.IsType<Detail>(Activity.Started.Last());
+            ListView list = detail.FindViewById<ListView>(Resource.Id.lvDetail);
+            await Eventually(() => list.Adapter != null);
+            Assert.Equal("Grace Hopper", detail.FindViewById<TextView>(Resource.Id.tvGvName).Text);
+            var fields = Enumerable.Range(0, list.Adapter.Count).Select(i => list.Adapter.GetView(i, null, null))
+                .Select(v => v.FindViewById<TextView>(Resource.Id.txtField).Text + "=" + v.FindViewById<TextView>(Resource.Id.txtValue).Text);
+            Assert.Equal(new[] { "First Name=Grace", "Last Name=Hopper", "Company=Compiler Works", "Job Title=Rear Admiral" }, fields);
+            screen.OnBackPressed();
+        }
+    }
+}
