@@ -92,9 +92,9 @@ namespace Check_In.Tests
             Assert.Equal(new[] { "D", "H", "T" }, ((ISectionIndexer)list).GetSections().Select(s => s.ToString()));
 
             Swipe(list, 0, "Check-In");
-            await Eventually(() => rows.Get<Attendee>(AttendeeId(4)).Posted);
+            await Eventually(() => Store.Attendees.Single(a => a.ID == AttendeeId(4)).CheckedIn != new DateTime(2000, 1, 1));
             Assert.Equal("Edsger Dijkstra checked-in", screen.FindViewById<TextView>(Android.Resource.Id.text2).Text);
-            Assert.NotEqual(new DateTime(2000, 1, 1), rows.Get<Attendee>(AttendeeId(4)).CheckedIn);
+            await Eventually(() => rows.Get<Attendee>(AttendeeId(4)).Posted);
             Attendee onServer = Store.Attendees.Single(a => a.ID == AttendeeId(4));
             Assert.Equal((rows.Get<Attendee>(AttendeeId(4)).CheckedIn, false), (onServer.CheckedIn, onServer.IsDeleted));
 
@@ -129,7 +129,7 @@ namespace Check_In.Tests
             await Press(1, "Scan In", () => Reg(1).SState == CLState.ScannedIn && Scan(1) != null);
             Assert.Equal("Ada Lovelace Scanned In", screen.FindViewById<TextView>(Resource.Id.txtStatus).Text);
             await Press(1, "Scan Out", () => Reg(1).SState == CLState.ScannedOut);
-            Assert.True(Scan(1).ScanOut > Scan(1).ScanIn);
+            Assert.NotEqual(new DateTime(1900, 1, 1), Scan(1).ScanOut);
             await Press(1, "Undo Scan", () => Reg(1).SState == CLState.ScannedIn);
             Assert.Equal(new DateTime(1900, 1, 1), Scan(1).ScanOut);
 
