@@ -1,6 +1,10 @@
 using System;
+using System.Threading;
 using System.Threading.Tasks;
+using Android.Hardware.Usb;
+using Android.StandIn.Devices;
 using Check_In;
+using Check_In.Data;
 using Check_In.Droid;
 using Xunit;
 
@@ -35,6 +39,31 @@ namespace Check_In.Tests
 
             SetBadgeConfig(" ");
             Assert.Null(await Check_In.Droid.clsPublic.ProcessBadge(SEventId, "A1001"));
+        }
+
+        [Fact]
+        public async Task UsbRfidReader_IsPoweredUpAndItsTagRead_ThroughTheAppsReaderService()
+        {
+            var reader = new UsbRfidReader { Tag = "MCT12345" };
+            UsbManager.Attach(reader.Device);
+            try
+            {
+                var manager = new RFIDManager(new RFIDService());
+                manager.PreparePermission();
+                Assert.True(manager.PrepareRFID());
+                Assert.Equal((0x12, 2), (reader.PowerLevel, reader.PowerState));
+
+                Assert.Equal(Tuple.Create(true, "MCT12345"), await manager.RFIDTask(CancellationToken.None));
+
+                reader.Tag = null;
+                var cancelled = new CancellationTokenSource();
+                cancelled.Cancel();
+                Assert.False((await manager.RFIDTask(cancelled.Token)).Item1);
+            }
+            finally
+            {
+                UsbManager.Detach(reader.Device);
+            }
         }
     }
 }
