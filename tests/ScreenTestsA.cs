@@ -105,6 +105,7 @@ namespace Check_In.Tests
             View<ImageView>(stats, Resource.Id.btnRefresh).PerformClick();
             await Eventually(() => View<TextView>(stats, Resource.Id.lblLastSync).Text.StartsWith("Last Sync: "));
             Assert.Equal(3, rows.Table<Session>().Count());
+            Assert.Contains(rows.Table<BadgeMapNew>().ToList(), b => b.BadgeID == "RF-00009");
             Assert.Equal(ViewStates.Visible, View<Button>(stats, Resource.Id.btnSCheckIn).Visibility);
         }
 

@@ -423,7 +423,7 @@ namespace Check_In.Droid
                         // Only sessions that require registration need their registration lists.
                         if (vSession.MustRegister == true)
                         {
-                            await db.SyncSessionRegistrations(vSession.EventID.ToString(), vSession.ID.ToString());
+                            await db.SyncSessionRegistrations(vSession.MasterEventID.ToString(), vSession.ID.ToString());
                         }
                     }
                     catch (Exception ex)

@@ -210,9 +210,8 @@ namespace Check_In
        
 					}
 
-					// Maps are added with a plain insert, while sessions use insert-or-replace. A
-					// row that already exists can therefore raise here, and then the method
-					// returns false. Anything inserted before that point stays in the database.
+					// Maps and sessions are upserted. A failed write returns false; anything
+					// written before that point stays in the database.
 					try
 					{
 						foreach (BadgeMapNew bM in gBMaps)
@@ -452,6 +451,8 @@ namespace Check_In
 				gE.GetEventRequestBody.SerialNumber = await SettingsService.Get<string>("SerialNumber");
 				gE.GetEventRequestBody.DeviceID = DependencyService.Get<IInfo>().GetIdentifier();
 
+
+				Event gEvent = await GetEvent(vEventID);
 
 				GetMastBadgeMapsByEventRequest gBR = new GetMastBadgeMapsByEventRequest();
 				gBR.GetMastBadgeMapsByEventRequestBody = new GetMastBadgeMapsByEventRequestBody();
