@@ -1,6 +1,8 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
 using Android.Hardware.Usb;
 using Android.StandIn.Devices;
 using Check_In;
@@ -48,8 +50,8 @@ namespace Check_In.Tests
             UsbManager.Attach(reader.Device);
             try
             {
-                var manager = new RFIDManager(new RFIDService());
-                manager.PreparePermission();
+                Application.Context.StartActivity(new Intent(Application.Context, typeof(MainActivity)));
+                RFIDManager manager = MainActivity.AppRFIDManager;
                 Assert.True(manager.PrepareRFID());
                 Assert.Equal((0x12, 2), (reader.PowerLevel, reader.PowerState));
 
