@@ -45,6 +45,9 @@ namespace Check_In.Droid
                         // the barcode reader
                         if (usbManager.HasPermission(device))
                         {
+                            // The port of the reader just attached: selectedPort was set only when
+                            // a reader was present before, and setPowerLevel opens it.
+                            selectedPort = FindAllDrivers(usbManager).FirstOrDefault(x => x.Device.VendorId == VID && x.Device.ProductId == PID)?.Ports.FirstOrDefault();
                             // set power level
                             setPowerLevel();
                             _useSerial = true;
