@@ -94,7 +94,7 @@ namespace Check_In.Tests
         public async Task J21_UsbRfidReader_TheTagInTheFieldEndsAsAStoredScan()
         {
             await Prepare();
-            var reader = new UsbRfidReader { Tag = "MCT" + AttendeeId(2) };
+            var reader = new UsbRfidReader();
             UsbManager.Attach(reader.Device);
             try
             {
@@ -103,7 +103,10 @@ namespace Check_In.Tests
                 Assert.True(BTScan.RFID);
                 Assert.Equal((0x12, 2), (reader.PowerLevel, reader.PowerState));
 
+                reader.Tag = "MCT" + AttendeeId(2);
                 await ScannedIn(scan, 2, "Grace Hopper");
+                // After a new tag BTScan puts the reader in the ready state (RFID_PWR_STATE_H).
+                Assert.Equal(0, reader.PowerState);
                 Exit(scan);
                 Assert.False(BTScan.RFID);
             }
@@ -117,7 +120,7 @@ namespace Check_In.Tests
         public async Task J22_UsbSerialReader_TheTagAnsweringQEndsAsAStoredScan()
         {
             await Prepare();
-            var reader = new UsbSerialReader { Tag = "MCT" + AttendeeId(1) };
+            var reader = new UsbSerialReader();
             UsbManager.Attach(reader.Device);
             try
             {
@@ -126,6 +129,7 @@ namespace Check_In.Tests
                 Assert.True(BTScan.Serial);
                 Assert.Equal("0A", reader.PowerLevel);
 
+                reader.Tag = "MCT" + AttendeeId(1);
                 await ScannedIn(scan, 1, "Ada Lovelace");
                 Exit(scan);
                 Assert.False(BTScan.Serial);
