@@ -583,6 +583,13 @@ namespace Check_In
 
         public async Task<bool> PostScan(Scans vScan)
         {
+            // The scan goes to the session service as PrintScan sends it; a scan the server did
+            // not take stays unposted.
+            if (!await PrintScan(vScan))
+            {
+                return false;
+            }
+
             // The flag is set on the caller's instance before saving, so that instance reads
             // Posted even when the update fails.
             vScan.Posted = true;
