@@ -626,7 +626,7 @@ namespace Check_In.Droid
                     {
                         return false;
                     }
-                    await dbSync.SyncSessionRegistrations(gSession.EventID.ToString(), gSession.ID.ToString());
+                    await dbSync.SyncSessionRegistrations(gSession.MasterEventID.ToString(), gSession.ID.ToString());
                     if (gStop)
                     {
                         return false;
