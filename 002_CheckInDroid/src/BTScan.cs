@@ -1069,7 +1069,7 @@ namespace Check_In.Droid
                         _Deny.Start();
                         goto EndProc;
                     }
-                    else if (gSession.Allowed > 0 && !vScan.Denied)
+                    else if (gSession.Allowed > 0 && (vScan == null || !vScan.Denied))
                     {
                         vGuidAdd = await db.ValidateAccess(vAID, gSession.ID.ToString(), DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt"));
                         if (vGuidAdd == Guid.Empty)
