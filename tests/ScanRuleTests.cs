@@ -140,6 +140,27 @@ namespace Check_In.Tests
         }
 
         [Fact]
+        public async Task J6_LiveVerification_LetsARegisteredAttendeeIn()
+        {
+            StoreAttendees(1);
+            await db.LoadRegistrations(Workshop, EventId);
+            BTScan scan = await OpenScan("Hands-on Workshop");
+            try
+            {
+                // The event's attendee types skip the session's rules (TAccess 1); here the rules apply to them.
+                rows.Execute("UPDATE GType SET TAccess = 2");
+                Assert.Equal("Ada Lovelace Scanned In", await Scan(scan, AttendeeId(1)));
+                await Eventually(() => StoredScans(1).Length == 1 && StoredRegistrations(1, Workshop)[0].SState == CLState.ScannedIn, 10);
+                // The verified scan takes the Guid that the verification returned.
+                Assert.Equal(StoredRegistrations(1, Workshop)[0].ID, StoredScans(1)[0].ID);
+            }
+            finally
+            {
+                Menu(scan, Resource.Id.menu_Exit);
+            }
+        }
+
+        [Fact]
         public async Task J6_Allow_LetsARefusedAttendeeIn()
         {
             StoreAttendees(4);
