@@ -65,7 +65,8 @@ namespace Check_In.Tests
             rows.Execute("update Session set Signature = 1 where ID = ?", new Guid(Keynote));
             StoreAttendees(1);
             Open<MainActivity>(For<MainActivity>());
-            BTScan scan = Open<BTScan>(For<BTScan>(("SID", Keynote), ("MEID", EventId)));
+            Open<ListBT>(For<ListBT>(("SID", Keynote), ("MEID", EventId))).FindViewById<Button>(Resource.Id.btnKeyboard).PerformClick();
+            BTScan scan = Activity.Started.OfType<BTScan>().Last();
             await Eventually(() => scan.FindViewById<TextView>(Resource.Id.txtTopic).Text == "Opening Keynote");
 
             foreach (char c in AttendeeId(1))
@@ -81,6 +82,7 @@ namespace Check_In.Tests
             byte[] sign = rows.Table<Scans>().ToList().Single(s => s.CLID == AttendeeId(1)).SISign;
             Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, sign.Take(4));
             Assert.Equal("Ada Lovelace Scanned In", scan.FindViewById<TextView>(Resource.Id.txtStatus).Text);
+            scan.OnOptionsItemSelected(scan.OptionsMenu.FindItem(Resource.Id.menu_Exit));
         }
 
         [Fact]
