@@ -106,6 +106,7 @@ namespace Check_In.Tests
             await Eventually(() => View<TextView>(stats, Resource.Id.lblLastSync).Text.StartsWith("Last Sync: "));
             Assert.Equal(3, rows.Table<Session>().Count());
             Assert.Contains(rows.Table<BadgeMapNew>().ToList(), b => b.BadgeID == "RF-00009");
+            await Eventually(() => rows.Table<Attendee>().Count() > 2, 40);
             Assert.Equal(ViewStates.Visible, View<Button>(stats, Resource.Id.btnSCheckIn).Visibility);
         }
 
