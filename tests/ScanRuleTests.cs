@@ -15,35 +15,13 @@ namespace Check_In.Tests
     /// ListBT with the keyboard-style scanner, badges typed, and the status line, the stored scans and registrations
     /// and what reached the server read.
     /// </summary>
-    public class ScanRuleTests : ServerTestBase
+    public class ScanRuleTests : AppTestBase
     {
-        static T Last<T>() where T : Activity => Activity.Started.OfType<T>().Last();
-
-        static T View<T>(Activity screen, int id) where T : View => screen.FindViewById<T>(id);
-
-        static void ClickRow(ListView list, int position)
-        {
-            list.PerformItemClick(list.Adapter.GetView(position, null, list), position, list.Adapter.GetItemId(position));
-        }
-
-        /// <summary>From the start to the scanning screen of a session, with the keyboard-style scanner.</summary>
-        async Task<BTScan> OpenScan(string topic)
+        /// <summary>The scanning screen of a session whose sessions and types the device holds.</summary>
+        async Task<BTScan> OpenSyncedScan(string topic)
         {
             await db.LoadSessionByID(EventId);
-            Application.Context.StartActivity(new Intent(Application.Context, typeof(MainActivity)));
-            MainActivity main = Last<MainActivity>();
-            await Eventually(() => View<ListView>(main, Resource.Id.lvEvents).Adapter != null);
-            ClickRow(View<ListView>(main, Resource.Id.lvEvents), 0);
-            EventStats stats = Last<EventStats>();
-            await Eventually(() => View<TextView>(stats, Resource.Id.lblEvent).Text != "");
-            View<Button>(stats, Resource.Id.btnSCheckIn).PerformClick();
-            ListView list = View<ListView>(Last<Sessions>(), Resource.Id.lvSessions);
-            await Eventually(() => list.Adapter != null);
-            ClickRow(list, Enumerable.Range(0, list.Adapter.Count).Single(i => ((SessionAdapter)list.Adapter)[i].TopicDescription == topic));
-            View<Button>(Last<ListBT>(), Resource.Id.btnKeyboard).PerformClick();
-            BTScan scan = Last<BTScan>();
-            await Eventually(() => View<TextView>(scan, Resource.Id.txtScanCount).Text != "");
-            return scan;
+            return await OpenScan(topic);
         }
 
         /// <summary>Types a badge and waits until BTScan has handled it.</summary>
@@ -51,22 +29,9 @@ namespace Check_In.Tests
         {
             TextView status = View<TextView>(scan, Resource.Id.txtStatus);
             status.Text = "";
-            foreach (char c in badge)
-                scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, c));
-            scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.Enter));
+            Type(scan, badge);
             await Eventually(() => status.Text != "" && status.Text != "Processing Badge...");
             return status.Text;
-        }
-
-        static void Menu(BTScan scan, int id)
-        {
-            scan.OnOptionsItemSelected(scan.OptionsMenu.FindItem(id));
-        }
-
-        void StoreAttendees(params int[] numbers)
-        {
-            foreach (int n in numbers)
-                rows.Insert(Store.Attendees.Single(a => a.ID == AttendeeId(n)));
         }
 
         Scans[] StoredScans(int n) => rows.Table<Scans>().ToList().Where(s => s.CLID == AttendeeId(n)).ToArray();
@@ -79,7 +44,7 @@ namespace Check_In.Tests
         {
             // The badge carries its type (pipe form: code, last name, attendee ID, type); the event's type
             // "Exhibit Hall" has no access (TAccess 0).
-            BTScan scan = await OpenScan("Opening Keynote");
+            BTScan scan = await OpenSyncedScan("Opening Keynote");
             try
             {
                 Assert.Equal("Attendee Type Restricted", await Scan(scan, "|RF-00003|||Turing|" + AttendeeId(3) + "|Exhibit Hall"));
@@ -97,7 +62,7 @@ namespace Check_In.Tests
         public async Task J6_AnUnregisteredAttendee_IsRefusedWhereTheSessionRequiresRegistration()
         {
             StoreAttendees(4);
-            BTScan scan = await OpenScan("Hands-on Workshop");
+            BTScan scan = await OpenSyncedScan("Hands-on Workshop");
             try
             {
                 Assert.Equal("Session Registration Required", await Scan(scan, AttendeeId(4)));
@@ -116,7 +81,7 @@ namespace Check_In.Tests
         public async Task J6_TheAllowedScanCount_IsReachedAfterAScanInAndAScanOut()
         {
             StoreAttendees(3);
-            BTScan scan = await OpenScan("Opening Keynote");
+            BTScan scan = await OpenSyncedScan("Opening Keynote");
             try
             {
                 // Scan settings: one scan allowed per attendee.
@@ -144,7 +109,7 @@ namespace Check_In.Tests
         {
             StoreAttendees(1);
             await db.LoadRegistrations(Workshop, EventId);
-            BTScan scan = await OpenScan("Hands-on Workshop");
+            BTScan scan = await OpenSyncedScan("Hands-on Workshop");
             try
             {
                 // The event's attendee types skip the session's rules (TAccess 1); here the rules apply to them.
@@ -164,7 +129,7 @@ namespace Check_In.Tests
         public async Task J6_Allow_LetsARefusedAttendeeIn()
         {
             StoreAttendees(4);
-            BTScan scan = await OpenScan("Hands-on Workshop");
+            BTScan scan = await OpenSyncedScan("Hands-on Workshop");
             try
             {
                 Assert.Equal("Session Registration Required", await Scan(scan, AttendeeId(4)));
@@ -184,7 +149,7 @@ namespace Check_In.Tests
         public async Task J26_ALiveScan_ReachesTheServerAtOnce()
         {
             StoreAttendees(5);
-            BTScan scan = await OpenScan("Opening Keynote");
+            BTScan scan = await OpenSyncedScan("Opening Keynote");
             try
             {
                 Menu(scan, Resource.Id.menu_liveScan);
@@ -205,7 +170,7 @@ namespace Check_In.Tests
         public async Task J26_OneSyncRound_PostsTheStoredScans()
         {
             StoreAttendees(4);
-            BTScan scan = await OpenScan("Opening Keynote");
+            BTScan scan = await OpenSyncedScan("Opening Keynote");
             try
             {
                 Assert.Equal("Edsger Dijkstra Scanned In", await Scan(scan, AttendeeId(4)));

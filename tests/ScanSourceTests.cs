@@ -19,51 +19,14 @@ namespace Check_In.Tests
     /// BTScan, a badge from the keyboard-style scanner, the USB RFID reader, the USB serial reader and a paired Bluetooth
     /// scanner ends as a stored scan and registration for the session, with the status line the code sets.
     /// </summary>
-    public class ScanSourceTests : ServerTestBase
+    public class ScanSourceTests : AppTestBase
     {
-        static T Last<T>() where T : Activity => Activity.Started.OfType<T>().Last();
-
-        static T View<T>(Activity screen, int id) where T : View => screen.FindViewById<T>(id);
-
-        static void ClickRow(ListView list, int position)
-        {
-            list.PerformItemClick(list.Adapter.GetView(position, null, list), position, list.Adapter.GetItemId(position));
-        }
-
         /// <summary>The keynote's session and two attendees on the device, as after the event's sync.</summary>
         async Task Prepare()
         {
             await db.LoadSessionByID(EventId);
             await db.SyncSingleAttendees(EventId, "RF-00001");
             await db.SyncSingleAttendees(EventId, "RF-00002");
-        }
-
-        /// <summary>From the start to the keynote's scanner choice (ListBT).</summary>
-        async Task<ListBT> OpenScannerChoice()
-        {
-            Application.Context.StartActivity(new Intent(Application.Context, typeof(MainActivity)));
-            MainActivity main = Last<MainActivity>();
-            await Eventually(() => View<ListView>(main, Resource.Id.lvEvents).Adapter != null);
-            ClickRow(View<ListView>(main, Resource.Id.lvEvents), 0);
-            EventStats stats = Last<EventStats>();
-            await Eventually(() => View<TextView>(stats, Resource.Id.lblEvent).Text != "");
-            View<Button>(stats, Resource.Id.btnSCheckIn).PerformClick();
-            ListView sessions = View<ListView>(Last<Sessions>(), Resource.Id.lvSessions);
-            await Eventually(() => sessions.Adapter != null);
-            ClickRow(sessions, Enumerable.Range(0, sessions.Adapter.Count).Single(i => ((SessionAdapter)sessions.Adapter)[i].TopicDescription == "Opening Keynote"));
-            return Last<ListBT>();
-        }
-
-        static async Task<BTScan> Opened()
-        {
-            BTScan scan = Last<BTScan>();
-            await Eventually(() => View<TextView>(scan, Resource.Id.txtScanCount).Text != "");
-            return scan;
-        }
-
-        static void Exit(BTScan scan)
-        {
-            scan.OnOptionsItemSelected(scan.OptionsMenu.FindItem(Resource.Id.menu_Exit));
         }
 
         /// <summary>The status line shows the check-in; the scan and the registration are stored for the keynote.</summary>
@@ -79,12 +42,9 @@ namespace Check_In.Tests
         public async Task J20_KeyboardWedge_TheTypedBadgeEndsAsAStoredScan()
         {
             await Prepare();
-            View<Button>(await OpenScannerChoice(), Resource.Id.btnKeyboard).PerformClick();
-            BTScan scan = await Opened();
+            BTScan scan = await OpenScan("Opening Keynote");
 
-            foreach (char c in AttendeeId(1))
-                scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, c));
-            scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.Enter));
+            Type(scan, AttendeeId(1));
 
             await ScannedIn(scan, 1, "Ada Lovelace");
             Exit(scan);
@@ -98,7 +58,7 @@ namespace Check_In.Tests
             UsbManager.Attach(reader.Device);
             try
             {
-                View<Button>(await OpenScannerChoice(), Resource.Id.btnRFID).PerformClick();
+                View<Button>(await OpenScannerChoice("Opening Keynote"), Resource.Id.btnRFID).PerformClick();
                 BTScan scan = await Opened();
                 Assert.True(BTScan.RFID);
                 Assert.Equal((0x12, 2), (reader.PowerLevel, reader.PowerState));
@@ -124,7 +84,7 @@ namespace Check_In.Tests
             UsbManager.Attach(reader.Device);
             try
             {
-                View<Button>(await OpenScannerChoice(), Resource.Id.btnSerial).PerformClick();
+                View<Button>(await OpenScannerChoice("Opening Keynote"), Resource.Id.btnSerial).PerformClick();
                 BTScan scan = await Opened();
                 Assert.True(BTScan.Serial);
                 Assert.Equal("0A", reader.PowerLevel);
@@ -146,7 +106,7 @@ namespace Check_In.Tests
             await Prepare();
             var scanner = new BluetoothDevice("Badge Scanner J23", "00:11:22:33:44:23");
             BluetoothAdapter.Pair(scanner);
-            ListBT choice = await OpenScannerChoice();
+            ListBT choice = await OpenScannerChoice("Opening Keynote");
             ListView devices = View<ListView>(choice, Resource.Id.lvDevices);
             ClickRow(devices, Enumerable.Range(0, devices.Adapter.Count).Single(i => ((ArrayAdapter<string>)devices.Adapter).GetItem(i) == scanner.Name));
             BTScan scan = await Opened();

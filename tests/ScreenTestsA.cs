@@ -15,56 +15,8 @@ namespace Check_In.Tests
     /// The start and the session screens (MainActivity, EventStats, Sessions, ListBT, BTScan, SSettings) through the
     /// Android stand-in, as a user goes through them, against the server stand-in.
     /// </summary>
-    public class ScreenTestsA : ServerTestBase
+    public class ScreenTestsA : AppTestBase
     {
-        static T Last<T>() where T : Activity => Activity.Started.OfType<T>().Last();
-
-        static T View<T>(Activity screen, int id) where T : View => screen.FindViewById<T>(id);
-
-        static async Task<MainActivity> Start()
-        {
-            Application.Context.StartActivity(new Intent(Application.Context, typeof(MainActivity)));
-            MainActivity main = Last<MainActivity>();
-            await Eventually(() => View<ListView>(main, Resource.Id.lvEvents).Adapter != null);
-            return main;
-        }
-
-        static void ClickRow(ListView list, int position)
-        {
-            list.PerformItemClick(list.Adapter.GetView(position, null, list), position, list.Adapter.GetItemId(position));
-        }
-
-        /// <summary>From the start to the scanning screen of a session, with the keyboard-style scanner.</summary>
-        async Task<BTScan> OpenScan(string topic)
-        {
-            MainActivity main = await Start();
-            ClickRow(View<ListView>(main, Resource.Id.lvEvents), 0);
-            EventStats stats = Last<EventStats>();
-            await Eventually(() => View<TextView>(stats, Resource.Id.lblEvent).Text != "");
-            View<Button>(stats, Resource.Id.btnSCheckIn).PerformClick();
-            Sessions sessions = Last<Sessions>();
-            ListView list = View<ListView>(sessions, Resource.Id.lvSessions);
-            await Eventually(() => list.Adapter != null);
-            int row = Enumerable.Range(0, list.Adapter.Count).Single(i => ((SessionAdapter)list.Adapter)[i].TopicDescription == topic);
-            ClickRow(list, row);
-            View<Button>(Last<ListBT>(), Resource.Id.btnKeyboard).PerformClick();
-            BTScan scan = Last<BTScan>();
-            await Eventually(() => View<TextView>(scan, Resource.Id.txtScanCount).Text != "");
-            return scan;
-        }
-
-        static void Exit(BTScan scan)
-        {
-            scan.OnOptionsItemSelected(scan.OptionsMenu.FindItem(Resource.Id.menu_Exit));
-        }
-
-        static void Type(BTScan scan, string badge)
-        {
-            foreach (char c in badge)
-                scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, c));
-            scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.Enter));
-        }
-
         [Fact]
         public async Task J17_TheStartListsTheStoredEvents_AndASerialNumberEnteredReportsTheLicenceRefusal()
         {
@@ -144,7 +96,7 @@ namespace Check_In.Tests
             Type(scan, AttendeeId(2));
             await Eventually(() => status.Text == "Grace Hopper Scanned In");
 
-            scan.OnOptionsItemSelected(scan.OptionsMenu.FindItem(Resource.Id.menu_ScanSettings));
+            Menu(scan, Resource.Id.menu_ScanSettings);
             SSettings settings = Last<SSettings>();
             Assert.False(View<CheckBox>(settings, Resource.Id.chkMust).Checked);
             Assert.Equal("500", View<EditText>(settings, Resource.Id.txtAllowed).Text);

@@ -20,7 +20,7 @@ namespace Check_In.Tests
     /// works them: each screen is started with the intent its caller builds, its views and swipe buttons are pressed,
     /// and what it shows, what the device's SQLite file holds and what reached the server are read.
     /// </summary>
-    public class ScreenTestsB : ServerTestBase
+    public class ScreenTestsB : AppTestBase
     {
         static T Open<T>(Intent intent) where T : Activity
         {
@@ -43,12 +43,6 @@ namespace Check_In.Tests
             row.SwipeButtons.Single(b => b.Item1.Title == title).Item1.PerformClick();
         }
 
-        void StoreAttendees(params int[] numbers)
-        {
-            foreach (int n in numbers)
-                rows.Insert(Store.Attendees.Single(a => a.ID == AttendeeId(n)));
-        }
-
         async Task<CheckIn> OpenCheckIn()
         {
             StoreAttendees(2, 3, 4);
@@ -69,9 +63,7 @@ namespace Check_In.Tests
             BTScan scan = Activity.Started.OfType<BTScan>().Last();
             await Eventually(() => scan.FindViewById<TextView>(Resource.Id.txtTopic).Text == "Opening Keynote");
 
-            foreach (char c in AttendeeId(1))
-                scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, c));
-            scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.Enter));
+            Type(scan, AttendeeId(1));
             await Eventually(() => Activity.Started.Last() is Signature);
 
             Signature signature = (Signature)Activity.Started.Last();
@@ -82,7 +74,7 @@ namespace Check_In.Tests
             byte[] sign = rows.Table<Scans>().ToList().Single(s => s.CLID == AttendeeId(1)).SISign;
             Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, sign.Take(4));
             Assert.Equal("Ada Lovelace Scanned In", scan.FindViewById<TextView>(Resource.Id.txtStatus).Text);
-            scan.OnOptionsItemSelected(scan.OptionsMenu.FindItem(Resource.Id.menu_Exit));
+            Exit(scan);
         }
 
         [Fact]
