@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using Check_In;
 using SQLite;
@@ -105,33 +106,30 @@ namespace Check_In.Tests
         }
 
         [Fact]
-        public async Task BadgeMapLookups_FindByCodeOrBadge_AndCountActiveBadges()
+        public async Task BadgeMapLookups_ReadTheMapsTheSyncsStore_ByBadge_AndCountActiveBadges()
         {
-            rows.InsertAll(new[]
-            {
-                new BadgeMap { ID = Guid.NewGuid(), MEID = EventId.ToString(), Code = "C1", BadgeID = "B1", AttendeeID = "A-1", BStatus = 1, MasterEventID = EventId },
-                new BadgeMap { ID = Guid.NewGuid(), MEID = EventId.ToString(), Code = "C2", BadgeID = "B1", AttendeeID = "A-2", BStatus = 2, MasterEventID = EventId },
-            });
+            await db.AddNewBadgeMapAsync(new BadgeMapNew { ID = Guid.NewGuid(), BadgeID = "B1", AttendeeID = "A-1", BStatus = 1, MasterEventID = EventId });
+            await db.AddNewBadgeMapAsync(new BadgeMapNew { ID = Guid.NewGuid(), BadgeID = "B1", AttendeeID = "A-2", BStatus = 2, MasterEventID = EventId });
 
-            Assert.Equal("A-1", (await db.GetBadgeMap(EventId.ToString(), "C1")).AttendeeID);
+            Assert.Equal(new[] { 1, 2 }, (await db.GetBadgeMaps(EventId.ToString(), "B1")).Select(b => b.BStatus).OrderBy(b => b));
             Assert.Equal(2, (await db.getBadgeMap("B1", EventId.ToString())).Count);
             Assert.Null(await db.getBadgeMap("B9", EventId.ToString()));
             Assert.Equal(1, await db.isBCodeUsed("B1", EventId.ToString()));
 
             Assert.Null(await db.getBadgeMap("B1", "not-an-event"));
-            await Assert.ThrowsAsync<FormatException>(() => db.GetBadgeMap("not-an-event", "C1"));
+            await Assert.ThrowsAsync<FormatException>(() => db.GetBadgeMap("not-an-event", "B1"));
         }
 
         [Fact]
         public async Task RefreshRegisteredAndScans_NamesPendingRowsThroughTheBadgeMap_AndQueuesTheirScansAgain()
         {
-            string attendeeId = Guid.NewGuid().ToString(), badge = Guid.NewGuid().ToString();
+            string attendeeId = Guid.NewGuid().ToString(), badge = "RF-77";
             AddAttendee(attendeeId, DateTime.Now);
-            rows.Insert(new BadgeMap { ID = Guid.NewGuid(), MEID = EventId.ToString(), Code = badge, BadgeID = badge, AttendeeID = attendeeId, MasterEventID = EventId });
+            await db.AddNewBadgeMapAsync(new BadgeMapNew { ID = Guid.NewGuid(), BadgeID = badge, AttendeeID = attendeeId, MasterEventID = EventId });
             var pending = new Registered { ID = Guid.NewGuid(), SessionID = SessionId, CLID = badge, FName = badge, LName = "Pending Sync" };
             rows.Insert(pending);
             var scan = new Scans { ID = Guid.NewGuid(), SessionID = SessionId, MEID = EventId, BCode = badge, CLID = badge, Posted = true };
-            rows.Insert(scan);
+            await db.AddNewScanAsync(scan);
 
             Assert.True(await db.RefreshRegisteredAndScans(EventId.ToString()));
 

@@ -196,6 +196,8 @@ namespace Check_In
                             ScanIn = vScan.ScanIn,
                             ScanOut = vScan.ScanOut,
                             SessionID = vScan.SessionID,
+                            MEID = vScan.MEID,
+                            BCode = vScan.BCode,
                             SISign = vScan.SISign,
                             SOSign = vScan.SOSign
                         });
@@ -214,6 +216,8 @@ namespace Check_In
                             ScanIn = vScan.ScanIn,
                             ScanOut = vScan.ScanOut,
                             SessionID = vScan.SessionID,
+                            MEID = vScan.MEID,
+                            BCode = vScan.BCode,
                             SISign = vScan.SISign,
                             SOSign = vScan.SOSign
                         });
@@ -234,6 +238,8 @@ namespace Check_In
                         ScanIn = vScan.ScanIn,
                         ScanOut = vScan.ScanOut,
                         SessionID = vScan.SessionID,
+                        MEID = vScan.MEID,
+                        BCode = vScan.BCode,
                         SISign = vScan.SISign,
                         SOSign = vScan.SOSign
                     });

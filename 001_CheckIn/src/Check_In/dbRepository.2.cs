@@ -15,15 +15,12 @@ namespace Check_In
         public async Task<BadgeMap> GetBadgeMap(string vMEID, string vBCode)
         {
             // The Guid constructor sits outside the try, so a malformed vMEID throws
-            // FormatException to the caller instead of returning null. Round-tripping through
-            // ToString gives the lowercase hyphenated form, so stored MEID values must be in that
-            // exact form to match.
+            // FormatException to the caller instead of returning null.
             Guid vSEID = new Guid(vMEID);
 
             try
             {
-                string vSEIDText = vSEID.ToString();
-                return await conn.Table<BadgeMap>().Where(o => o.MEID == vSEIDText && o.Code == vBCode).FirstOrDefaultAsync();
+                return await conn.Table<BadgeMap>().Where(o => o.MasterEventID == vSEID && o.BadgeID == vBCode).FirstOrDefaultAsync();
             }
             catch
             {
@@ -39,8 +36,7 @@ namespace Check_In
 
             try
             {
-                string vSEIDText = vSEID.ToString();
-                return await conn.Table<BadgeMap>().Where(o => o.MEID == vSEIDText && o.Code == vBCode).ToListAsync();
+                return await conn.Table<BadgeMap>().Where(o => o.MasterEventID == vSEID && o.BadgeID == vBCode).ToListAsync();
             }
             catch
             {
@@ -343,7 +339,7 @@ namespace Check_In
                    var gSessionID = new Guid(vSessionID);
                    scanList = await conn.Table<Scans>().Where(v =>
                                     v.SessionID == gSessionID &&
-                                    v.CLID == vCLID).ToListAsync();
+                                    v.CLID == vCLID).OrderByDescending(v => v.ScanIn).ToListAsync();
 
                 if (scanList == null)
                 {
@@ -351,8 +347,7 @@ namespace Check_In
                 }
                 else
                 {
-                    // No ordering is applied, so this is the first matching row in table order,
-                    // not necessarily the most recent scan. With no match, the empty-list index
+                    // The latest scan by ScanIn comes first. With no match, the empty-list index
                     // throws and the catch returns null.
                     return scanList[0];
                 }

@@ -69,7 +69,11 @@ namespace Check_In
                             TrackCode = item.TrackCode,
                             TrackScan = item.TrackScan,
                             MasterEventID = item.MasterEventID,
-                            Signature = item.Signature
+                            Signature = item.Signature,
+                            Name = item.Name,
+                            AttendeeTypeIdList = item.AttendeeTypeIdList,
+                            AttendeeTypeNameList = item.AttendeeTypeNameList,
+                            AttendeeAccessGroupNameList = item.AttendeeAccessGroupNameList
                         });
                     }
                     foreach (GType item in SessionManager.gGTypes)

@@ -610,6 +610,8 @@ namespace Check_In
 					}
 				}
 
+				// With the attendees in, the device's "Pending Sync" rows get their names.
+				await RefreshRegisteredAndScans(vMEID);
 			});
 		}
 
@@ -1001,12 +1003,11 @@ namespace Check_In
 		}
 
 		/// <summary>
-		/// vCLID is matched against the attendee ID, not a CLID column. Both arguments must be GUID
-		/// strings.
+		/// vCLID is matched against the attendee ID, not a CLID column. vEventID must be a GUID
+		/// string.
 		/// </summary>
 		public async Task<Attendee> GetAttendeeByCLID(string vCLID, string vEventID)
 		{
-			Guid gCLID = Guid.Parse(vCLID);
 			Guid gEventID = Guid.Parse(vEventID);
 			return await conn.Table<Attendee>().Where(v => v.ID == vCLID && v.MasterEventID == gEventID).FirstOrDefaultAsync();
 		}
