@@ -31,17 +31,40 @@ namespace Check_In.Tests
             return main;
         }
 
-        /// <summary>From the start through the event and its sessions to the scanner choice (ListBT) of a session.</summary>
-        protected static async Task<ListBT> OpenScannerChoice(string topic)
+        /// <summary>
+        /// The event opened from the start: EventStats runs the full sync of a never synced event, and the attendee
+        /// download that it starts in the background (after 10 s) ends.
+        /// </summary>
+        protected async Task<EventStats> OpenEvent()
         {
             MainActivity main = await Start();
             ClickRow(View<ListView>(main, Resource.Id.lvEvents), 0);
             EventStats stats = Last<EventStats>();
-            await Eventually(() => View<TextView>(stats, Resource.Id.lblEvent).Text != "");
+            string[] downloaded = Store.Attendees.Where(a => a.BadgeType == "Exhibit Hall").Select(a => a.ID).ToArray();
+            await Eventually(() => downloaded.All(id => rows.Find<Attendee>(id) != null), 40);
+            await Eventually(() => (View<TextView>(stats, Resource.Id.lblLastSync).Text ?? "").StartsWith("Last Sync: "));
+            // The download's last page, an empty one, ends it.
+            await Task.Delay(1000);
+            return stats;
+        }
+
+        /// <summary>From the event's screen to its sessions, where a session's row is pressed (or held, with <paramref name="hold"/>).</summary>
+        protected static async Task ChooseSession(EventStats stats, string topic, bool hold = false)
+        {
             View<Button>(stats, Resource.Id.btnSCheckIn).PerformClick();
             ListView sessions = View<ListView>(Last<Sessions>(), Resource.Id.lvSessions);
             await Eventually(() => sessions.Adapter != null);
-            ClickRow(sessions, Enumerable.Range(0, sessions.Adapter.Count).Single(i => ((SessionAdapter)sessions.Adapter)[i].TopicDescription == topic));
+            int row = Enumerable.Range(0, sessions.Adapter.Count).Single(i => ((SessionAdapter)sessions.Adapter)[i].TopicDescription == topic);
+            if (hold)
+                sessions.PerformItemLongClick(sessions.Adapter.GetView(row, null, sessions), row, sessions.Adapter.GetItemId(row));
+            else
+                ClickRow(sessions, row);
+        }
+
+        /// <summary>From the start through the event and its sessions to the scanner choice (ListBT) of a session.</summary>
+        protected async Task<ListBT> OpenScannerChoice(string topic)
+        {
+            await ChooseSession(await OpenEvent(), topic);
             return Last<ListBT>();
         }
 
@@ -54,7 +77,7 @@ namespace Check_In.Tests
         }
 
         /// <summary>From the start to the scanning screen of a session, with the keyboard-style scanner.</summary>
-        protected static async Task<BTScan> OpenScan(string topic)
+        protected async Task<BTScan> OpenScan(string topic)
         {
             View<Button>(await OpenScannerChoice(topic), Resource.Id.btnKeyboard).PerformClick();
             return await Opened();
@@ -76,6 +99,16 @@ namespace Check_In.Tests
             foreach (char c in badge)
                 scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, c));
             scan.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.Enter));
+        }
+
+        /// <summary>Types a badge and waits until BTScan has handled it.</summary>
+        protected static async Task<string> Scan(BTScan scan, string badge)
+        {
+            TextView status = View<TextView>(scan, Resource.Id.txtStatus);
+            status.Text = "";
+            Type(scan, badge);
+            await Eventually(() => status.Text != "" && status.Text != "Processing Badge...");
+            return status.Text;
         }
 
         /// <summary>Server attendees on the device, as after the event's sync.</summary>

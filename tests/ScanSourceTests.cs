@@ -21,14 +21,6 @@ namespace Check_In.Tests
     /// </summary>
     public class ScanSourceTests : AppTestBase
     {
-        /// <summary>The keynote's session and two attendees on the device, as after the event's sync.</summary>
-        async Task Prepare()
-        {
-            await db.LoadSessionByID(EventId);
-            await db.SyncSingleAttendees(EventId, "RF-00001");
-            await db.SyncSingleAttendees(EventId, "RF-00002");
-        }
-
         /// <summary>The status line shows the check-in; the scan and the registration are stored for the keynote.</summary>
         async Task ScannedIn(BTScan scan, int attendee, string name)
         {
@@ -41,19 +33,17 @@ namespace Check_In.Tests
         [Fact]
         public async Task J20_KeyboardWedge_TheTypedBadgeEndsAsAStoredScan()
         {
-            await Prepare();
             BTScan scan = await OpenScan("Opening Keynote");
 
-            Type(scan, AttendeeId(1));
+            Type(scan, AttendeeId(4));
 
-            await ScannedIn(scan, 1, "Ada Lovelace");
+            await ScannedIn(scan, 4, "Edsger Dijkstra");
             Exit(scan);
         }
 
         [Fact]
         public async Task J21_UsbRfidReader_TheTagInTheFieldEndsAsAStoredScan()
         {
-            await Prepare();
             var reader = new UsbRfidReader();
             UsbManager.Attach(reader.Device);
             try
@@ -79,7 +69,6 @@ namespace Check_In.Tests
         [Fact]
         public async Task J22_UsbSerialReader_TheTagAnsweringQEndsAsAStoredScan()
         {
-            await Prepare();
             var reader = new UsbSerialReader();
             UsbManager.Attach(reader.Device);
             try
@@ -89,8 +78,8 @@ namespace Check_In.Tests
                 Assert.True(BTScan.Serial);
                 Assert.Equal("0A", reader.PowerLevel);
 
-                reader.Tag = "MCT" + AttendeeId(1);
-                await ScannedIn(scan, 1, "Ada Lovelace");
+                reader.Tag = "MCT" + AttendeeId(4);
+                await ScannedIn(scan, 4, "Edsger Dijkstra");
                 Exit(scan);
                 Assert.False(BTScan.Serial);
             }
@@ -103,7 +92,6 @@ namespace Check_In.Tests
         [Fact]
         public async Task J23_BluetoothScanner_ALineEndsAsAStoredScan_AndTheLinkIsOpenedAgainAfterADisconnect()
         {
-            await Prepare();
             var scanner = new BluetoothDevice("Badge Scanner J23", "00:11:22:33:44:23");
             BluetoothAdapter.Pair(scanner);
             ListBT choice = await OpenScannerChoice("Opening Keynote");
@@ -121,8 +109,8 @@ namespace Check_In.Tests
             Assert.False(first.IsConnected);
             await Eventually(() => ListBT.MySocket != first && ListBT.MySocket.IsConnected, 10);
 
-            scanner.Send(Encoding.UTF8.GetBytes(AttendeeId(1) + "\r\n"));
-            await ScannedIn(scan, 1, "Ada Lovelace");
+            scanner.Send(Encoding.UTF8.GetBytes(AttendeeId(4) + "\r\n"));
+            await ScannedIn(scan, 4, "Edsger Dijkstra");
             Exit(scan);
             Assert.False(ListBT.MySocket.IsConnected);
         }

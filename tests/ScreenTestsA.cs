@@ -43,31 +43,39 @@ namespace Check_In.Tests
         }
 
         [Fact]
-        public async Task J18_EventStatsShowsTheCounts_AndRefreshRunsTheFullSync()
+        public async Task J18_TheFullSync_BringsTheEventsSessionData_AndNamesAPendingRowAtTheNextRound()
         {
             rows.Insert(new Attendee { ID = Guid.NewGuid().ToString(), LastName = "Local", MasterEventID = new Guid(EventId), CheckedIn = DateTime.Now });
-            rows.Insert(new Attendee { ID = Guid.NewGuid().ToString(), LastName = "Waiting", MasterEventID = new Guid(EventId), CheckedIn = new DateTime(2000, 1, 1) });
-
-            Application.Context.StartActivity(new Intent(Application.Context, typeof(EventStats)).PutExtra("MEID", EventId));
-            EventStats stats = Last<EventStats>();
-            await Eventually(() => View<TextView>(stats, Resource.Id.lblLastSync).Text == "Finished badge sync");
+            EventStats stats = await OpenEvent();
             Assert.Equal("Spring Conference 2026", View<TextView>(stats, Resource.Id.lblEvent).Text);
-            Assert.Equal("1 checked-in out of 2", View<TextView>(stats, Resource.Id.lblChecked).Text);
+            Assert.Equal("1 checked-in out of 1", View<TextView>(stats, Resource.Id.lblChecked).Text);
+            Assert.Equal(ViewStates.Visible, View<Button>(stats, Resource.Id.btnSCheckIn).Visibility);
+
+            // Session events, sessions with every field, attendee types, the registrations of the must-register
+            // session, the sessions' scans and the badge maps.
+            Assert.Equal(2, rows.Table<SEvent>().Count());
+            Session workshop = rows.Get<Session>(new Guid(Workshop));
+            Assert.Equal(("Hands-on Workshop", "Full Conference"), (workshop.Name, workshop.AttendeeTypeNameList));
+            Assert.Equal((3, 1), (rows.Table<GType>().Count(), rows.Table<AType>().Count()));
+            Assert.Equal(new[] { "R-1001", "R-1002" }, rows.Table<Registered>().ToList().Where(r => r.SessionID == workshop.ID).Select(r => r.RegisteredID).OrderBy(r => r));
+            Assert.Equal(AttendeeId(3), rows.Table<Scans>().Single().CLID);
+            Assert.Contains(rows.Table<BadgeMap>().ToList(), b => b.BadgeID == "RF-00009");
+
+            // An attendee registered after the sync is scanned before the device knows him.
+            Store.Attendees.Add(new Attendee { ID = AttendeeId(6), FirstName = "Niklaus", LastName = "Wirth", MasterEventID = new Guid(EventId), BadgeType = "Exhibit Hall", CheckedIn = new DateTime(2000, 1, 1) });
+            await ChooseSession(stats, "Opening Keynote");
+            View<Button>(Last<ListBT>(), Resource.Id.btnKeyboard).PerformClick();
+            BTScan scan = await Opened();
+            Assert.Equal(AttendeeId(6) + " Pending Sync Scanned In", await Scan(scan, AttendeeId(6)));
+            Exit(scan);
 
             View<ImageView>(stats, Resource.Id.btnRefresh).PerformClick();
-            await Eventually(() => View<TextView>(stats, Resource.Id.lblLastSync).Text.StartsWith("Last Sync: "));
-            Assert.Equal(3, rows.Table<Session>().Count());
-            Assert.Contains(rows.Table<BadgeMapNew>().ToList(), b => b.BadgeID == "RF-00009");
-            await Eventually(() => rows.Table<Attendee>().Count() > 2, 40);
-            Assert.Equal(ViewStates.Visible, View<Button>(stats, Resource.Id.btnSCheckIn).Visibility);
+            await Eventually(() => rows.Table<Registered>().ToList().Any(r => r.CLID == AttendeeId(6) && r.LName == "Wirth"), 40);
         }
 
         [Fact]
         public async Task J19_SessionsThenListBT_OpenBTScanWithTheSessionsTopicTimeAndCounts()
         {
-            await db.SyncAllSessions(EventId);
-            await db.LoadRegistrations(Workshop, EventId);
-
             BTScan scan = await OpenScan("Hands-on Workshop");
             Sessions sessions = Last<Sessions>();
             ListView list = View<ListView>(sessions, Resource.Id.lvSessions);
@@ -85,12 +93,6 @@ namespace Check_In.Tests
         [Fact]
         public async Task J24_ScanSettingsRoundTrip_ChangesWhatBTScanApplies()
         {
-            await db.LoadSessionByID(EventId);
-            await db.SyncSingleAttendees(EventId, "RF-00001");
-            await db.SyncSingleAttendees(EventId, "RF-00002");
-            // The event's attendee types skip the session's rules (TAccess 1); here the rules apply to them.
-            rows.Execute("UPDATE GType SET TAccess = 2");
-
             BTScan scan = await OpenScan("Opening Keynote");
             TextView status = View<TextView>(scan, Resource.Id.txtStatus);
             Type(scan, AttendeeId(2));
@@ -104,10 +106,8 @@ namespace Check_In.Tests
             View<Button>(settings, Resource.Id.btnSave).PerformClick();
             Assert.True(settings.IsFinishing);
 
-            Type(scan, AttendeeId(1));
-            await Eventually(() => status.Text != "Grace Hopper Scanned In" && status.Text != "Processing Badge...");
-            Assert.Equal("Allowed Scan Count Reached", status.Text);
-            Assert.Empty(rows.Table<Scans>().ToList().Where(s => s.CLID == AttendeeId(1)));
+            Assert.Equal("Allowed Scan Count Reached", await Scan(scan, AttendeeId(4)));
+            Assert.Empty(rows.Table<Scans>().ToList().Where(s => s.CLID == AttendeeId(4)));
             Exit(scan);
         }
     }

@@ -54,26 +54,21 @@ namespace Check_In.Tests
         [Fact]
         public async Task J25_Signature_ReturnsThePngToBTScan_AndTheScanIsStoredWithIt()
         {
-            await db.SyncAllSessions(EventId);
-            await db.LoadSessionByID(EventId);
-            rows.Execute("update Session set Signature = 1 where ID = ?", new Guid(Keynote));
-            StoreAttendees(1);
-            Open<MainActivity>(For<MainActivity>());
-            Open<ListBT>(For<ListBT>(("SID", Keynote), ("MEID", EventId))).FindViewById<Button>(Resource.Id.btnKeyboard).PerformClick();
-            BTScan scan = Activity.Started.OfType<BTScan>().Last();
-            await Eventually(() => scan.FindViewById<TextView>(Resource.Id.txtTopic).Text == "Opening Keynote");
+            // The keynote asks for a signature at scan-in.
+            Store.Sessions.Single(s => s.ID == new Guid(Keynote)).Signature = 1;
+            BTScan scan = await OpenScan("Opening Keynote");
 
-            Type(scan, AttendeeId(1));
+            Type(scan, AttendeeId(4));
             await Eventually(() => Activity.Started.Last() is Signature);
 
             Signature signature = (Signature)Activity.Started.Last();
             signature.FindViewById<SignaturePadView>(Resource.Id.signatureView).Draw(new PointF(1, 1), new PointF(40, 20));
             signature.FindViewById<Button>(Resource.Id.clearButton).PerformClick();
 
-            await Eventually(() => rows.Table<Scans>().ToList().Any(s => s.CLID == AttendeeId(1) && s.SISign != null));
-            byte[] sign = rows.Table<Scans>().ToList().Single(s => s.CLID == AttendeeId(1)).SISign;
+            await Eventually(() => rows.Table<Scans>().ToList().Any(s => s.CLID == AttendeeId(4) && s.SISign != null));
+            byte[] sign = rows.Table<Scans>().ToList().Single(s => s.CLID == AttendeeId(4)).SISign;
             Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, sign.Take(4));
-            Assert.Equal("Ada Lovelace Scanned In", scan.FindViewById<TextView>(Resource.Id.txtStatus).Text);
+            Assert.Equal("Edsger Dijkstra Scanned In", scan.FindViewById<TextView>(Resource.Id.txtStatus).Text);
             Exit(scan);
         }
 
@@ -101,35 +96,41 @@ namespace Check_In.Tests
         }
 
         [Fact]
-        public async Task J28_SCheckIn_ScansInAndOut_AllowsARefusedAttendee_AndUndoes()
+        public async Task J28_SCheckIn_ScansInAndOut_AllowsARefusedAttendee_AndUndoesTheLatestScan()
         {
-            await db.SyncAllSessions(EventId);
-            await db.LoadRegistrations(Workshop, EventId);
-            rows.Execute("update Registered set SState = 3 where CLID = ?", AttendeeId(2));
-            SCheckIn screen = Open<SCheckIn>(For<SCheckIn>(("SID", Workshop), ("MEID", EventId)));
+            // Edsger Dijkstra, not registered for the workshop, is refused at its door.
+            BTScan scan = await OpenScan("Hands-on Workshop");
+            Assert.Equal("Session Registration Required", await Scan(scan, AttendeeId(4)));
+            Exit(scan);
+            await Task.Delay(1100);
+
+            // The workshop's attendance list: a session's row held in Sessions.
+            await ChooseSession(Last<EventStats>(), "Hands-on Workshop", true);
+            SCheckIn screen = Last<SCheckIn>();
             ListView list = screen.FindViewById<ListView>(Resource.Id.lvRegistered);
             await Eventually(() => list.Adapter != null);
 
             Registered Reg(int n) => rows.Table<Registered>().ToList().Single(r => r.CLID == AttendeeId(n) && r.SessionID == new Guid(Workshop));
-            Scans Scan(int n) => rows.Table<Scans>().ToList().SingleOrDefault(s => s.CLID == AttendeeId(n));
+            Scans[] Scans(int n) => rows.Table<Scans>().ToList().Where(s => s.CLID == AttendeeId(n)).OrderBy(s => s.ScanIn).ToArray();
             async Task Press(int n, string title, Func<bool> done)
             {
                 RegistrationsAdapter adapter = (RegistrationsAdapter)list.Adapter;
                 int position = Enumerable.Range(0, adapter.Count).Single(i => adapter[i].CLID == AttendeeId(n));
                 Swipe(adapter, position, title);
-                await Eventually(done);
+                await Eventually(() => done() && list.Adapter != adapter);
             }
 
-            await Press(1, "Scan In", () => Reg(1).SState == CLState.ScannedIn && Scan(1) != null);
+            await Press(1, "Scan In", () => Reg(1).SState == CLState.ScannedIn && Scans(1).Length == 1);
             Assert.Equal("Ada Lovelace Scanned In", screen.FindViewById<TextView>(Resource.Id.txtStatus).Text);
             await Press(1, "Scan Out", () => Reg(1).SState == CLState.ScannedOut);
-            Assert.NotEqual(new DateTime(1900, 1, 1), Scan(1).ScanOut);
+            Assert.NotEqual(new DateTime(1900, 1, 1), Scans(1)[0].ScanOut);
             await Press(1, "Undo Scan", () => Reg(1).SState == CLState.ScannedIn);
-            Assert.Equal(new DateTime(1900, 1, 1), Scan(1).ScanOut);
+            Assert.Equal(new DateTime(1900, 1, 1), Scans(1)[0].ScanOut);
 
-            await Press(2, "Allow", () => Reg(2).SState == CLState.ScannedIn && Scan(2) != null);
-            await Press(2, "Undo Scan", () => Reg(2).SState == CLState.NotScanned);
-            Assert.True(Scan(2).Deleted);
+            await Press(4, "Allow", () => Reg(4).SState == CLState.ScannedIn && Scans(4).Length == 2);
+            await Press(4, "Undo Scan", () => Reg(4).SState == CLState.NotScanned);
+            Assert.Equal((true, false), (Scans(4)[0].Denied, Scans(4)[0].Deleted));
+            Assert.Equal((false, true), (Scans(4)[1].Denied, Scans(4)[1].Deleted));
         }
 
         [Fact]

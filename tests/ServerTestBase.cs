@@ -14,8 +14,8 @@ namespace Check_In.Tests
 {
     /// <summary>
     /// Each test starts the server stand-in in-process on a loopback port (fresh data from its data.json), points
-    /// CHECKIN_SERVER at it and begins behind the licence check: the event row is already in the device's SQLite file
-    /// (the app's Event.db3 in the stand-in's data folder, made anew for each test).
+    /// CHECKIN_SERVER at it and begins behind the licence check: the event row, never synced, is already in the device's
+    /// SQLite file (the app's Event.db3 in the stand-in's data folder, made anew for each test).
     /// </summary>
     public abstract class ServerTestBase : IAsyncLifetime
     {
@@ -54,7 +54,7 @@ namespace Check_In.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(DbPath));
             db = new dbRepository(DbPath, false);
             rows = new SQLiteConnection(DbPath);
-            rows.Insert(new Event { ID = new Guid(EventId), EventName = "Spring Conference 2026", SerialNumber = Serial, EventCode = "SPRING26", LastSync = DateTime.Now, BSync = new DateTime(2000, 1, 1) });
+            rows.Insert(new Event { ID = new Guid(EventId), EventName = "Spring Conference 2026", SerialNumber = Serial, EventCode = "SPRING26", LastSync = new DateTime(2000, 1, 1), BSync = new DateTime(2000, 1, 1) });
         }
 
         public async Task DisposeAsync()

@@ -626,12 +626,12 @@ namespace Check_In.Droid
                     {
                         return false;
                     }
-                    await dbSync.SyncSessionRegistrations(gSession.MasterEventID.ToString(), gSession.ID.ToString());
+                    await dbSync.LoadRegistrations(gSession.ID.ToString(), gSession.MasterEventID.ToString());
                     if (gStop)
                     {
                         return false;
                     }
-                    await dbSync.SyncSessionScans(gSession.ID.ToString(), vMEID);
+                    await dbSync.ProcessSessionsScans(gSession.ID.ToString(), vMEID);
                 }
                 catch (Exception ex)
                 {
@@ -1319,13 +1319,13 @@ namespace Check_In.Droid
                     if (vReg != null)
                     {
                         vReg.posted = true;
-                        db.AddNewRegisteredAsync(vReg);
+                        await db.AddNewRegisteredAsync(vReg);
                     }
 
                     if (vScan != null)
                     {
                         vScan.Posted = true;
-                        db.AddNewScanAsync(vScan);
+                        await db.AddNewScanAsync(vScan);
                     }
 
                     RunOnUiThread(() => this.UpdateStats());
@@ -1345,11 +1345,11 @@ namespace Check_In.Droid
                 {
                     if (vScan != null)
                     {
-                        db.AddNewScanAsync(vScan);
+                        await db.AddNewScanAsync(vScan);
                     }
                     if (vReg != null)
                     {
-                        db.AddNewRegisteredAsync(vReg);
+                        await db.AddNewRegisteredAsync(vReg);
                     }
                     RunOnUiThread(() => this.UpdateStats());
                 }

@@ -265,7 +265,7 @@ namespace Check_In.Droid
 
             RunOnUiThread(() => txtStatus.Text = "Refreshing badges...");
 
-            await db.GetAllBadgeMaps(gMEID);
+            await db.GetBadgeMapsTask(gMEID);
 
             // A stop or a null map list ends the method through UpdateStats, so the refresh button
             // and screen flag are restored.
@@ -367,7 +367,7 @@ namespace Check_In.Droid
                 RunOnUiThread(() => vPBar.Progress = 50);
                 RunOnUiThread(() => txtStatus.Text = "Syncing sessions...");
 
-                await db.SyncAllSessions(gMEID);
+                await db.LoadSessionByID(gMEID);
 
                 RunOnUiThread(() => txtStatus.Text = "Uploading unposted scans...");
 
@@ -423,7 +423,7 @@ namespace Check_In.Droid
                         // Only sessions that require registration need their registration lists.
                         if (vSession.MustRegister == true)
                         {
-                            await db.SyncSessionRegistrations(vSession.MasterEventID.ToString(), vSession.ID.ToString());
+                            await db.LoadRegistrations(vSession.ID.ToString(), vSession.MasterEventID.ToString());
                         }
                     }
                     catch (Exception ex)
@@ -451,7 +451,7 @@ namespace Check_In.Droid
 
                     try
                     {
-                        await db.SyncSessionScans(vSession.ID.ToString(), gMEID);
+                        await db.ProcessSessionsScans(vSession.ID.ToString(), gMEID);
                     }
                     catch (Exception ex)
                     {
