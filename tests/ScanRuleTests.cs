@@ -6,34 +6,18 @@ using Android.Content;
 using Android.Views;
 using Android.Widget;
 using Check_In.Droid;
+using CheckInServer;
 using Xunit;
 
 namespace Check_In.Tests
 {
     /// <summary>
-    /// BTScan's access decisions (J6) and its posting (J26): the app is started, BTScan opened through Sessions and
-    /// ListBT with the keyboard-style scanner, badges typed, and the status line, the stored scans and registrations
-    /// and what reached the server read.
+    /// BTScan's access decisions (J6) and its posting (J26): the app is started, the event's full sync run, BTScan
+    /// opened through Sessions and ListBT with the keyboard-style scanner, badges typed, and the status line, the
+    /// stored scans and registrations and what reached the server read.
     /// </summary>
     public class ScanRuleTests : AppTestBase
     {
-        /// <summary>The scanning screen of a session whose sessions and types the device holds.</summary>
-        async Task<BTScan> OpenSyncedScan(string topic)
-        {
-            await db.LoadSessionByID(EventId);
-            return await OpenScan(topic);
-        }
-
-        /// <summary>Types a badge and waits until BTScan has handled it.</summary>
-        static async Task<string> Scan(BTScan scan, string badge)
-        {
-            TextView status = View<TextView>(scan, Resource.Id.txtStatus);
-            status.Text = "";
-            Type(scan, badge);
-            await Eventually(() => status.Text != "" && status.Text != "Processing Badge...");
-            return status.Text;
-        }
-
         Scans[] StoredScans(int n) => rows.Table<Scans>().ToList().Where(s => s.CLID == AttendeeId(n)).ToArray();
 
         Registered[] StoredRegistrations(int n, string session) =>
@@ -44,25 +28,24 @@ namespace Check_In.Tests
         {
             // The badge carries its type (pipe form: code, last name, attendee ID, type); the event's type
             // "Exhibit Hall" has no access (TAccess 0).
-            BTScan scan = await OpenSyncedScan("Opening Keynote");
+            BTScan scan = await OpenScan("Opening Keynote");
             try
             {
-                Assert.Equal("Attendee Type Restricted", await Scan(scan, "|RF-00003|||Turing|" + AttendeeId(3) + "|Exhibit Hall"));
+                Assert.Equal("Attendee Type Restricted", await Scan(scan, "|RF-00005|||Liskov|" + AttendeeId(5) + "|Exhibit Hall"));
                 Assert.Equal(ViewStates.Visible, View<Button>(scan, Resource.Id.btnAllow).Visibility);
-                Assert.Empty(StoredScans(3));
-                Assert.Empty(StoredRegistrations(3, Keynote));
+                Assert.Empty(StoredScans(5));
+                Assert.Empty(StoredRegistrations(5, Keynote));
             }
             finally
             {
-                Menu(scan, Resource.Id.menu_Exit);
+                Exit(scan);
             }
         }
 
         [Fact]
-        public async Task J6_AnUnregisteredAttendee_IsRefusedWhereTheSessionRequiresRegistration()
+        public async Task J6_AnUnregisteredAttendee_IsRefusedByTheServer_AndAllowLetsHimIn()
         {
-            StoreAttendees(4);
-            BTScan scan = await OpenSyncedScan("Hands-on Workshop");
+            BTScan scan = await OpenScan("Hands-on Workshop");
             try
             {
                 Assert.Equal("Session Registration Required", await Scan(scan, AttendeeId(4)));
@@ -70,69 +53,7 @@ namespace Check_In.Tests
                 await Eventually(() => StoredScans(4).Length == 1 && StoredRegistrations(4, Workshop).Length == 1, 10);
                 Assert.True(StoredScans(4)[0].Denied);
                 Assert.Equal(CLState.Denied, StoredRegistrations(4, Workshop)[0].SState);
-            }
-            finally
-            {
-                Menu(scan, Resource.Id.menu_Exit);
-            }
-        }
 
-        [Fact]
-        public async Task J6_TheAllowedScanCount_IsReachedAfterAScanInAndAScanOut()
-        {
-            StoreAttendees(3);
-            BTScan scan = await OpenSyncedScan("Opening Keynote");
-            try
-            {
-                // Scan settings: one scan allowed per attendee.
-                Menu(scan, Resource.Id.menu_ScanSettings);
-                SSettings settings = Last<SSettings>();
-                View<EditText>(settings, Resource.Id.txtAllowed).Text = "1";
-                View<Button>(settings, Resource.Id.btnSave).PerformClick();
-
-                Assert.Equal("Alan Turing Scanned In", await Scan(scan, AttendeeId(3)));
-                await Eventually(() => StoredScans(3).Length == 1, 10);
-                // The session tracks scans (TrackScan 1): the second scan scans out.
-                Assert.Equal("Alan Turing Scanned Out", await Scan(scan, AttendeeId(3)));
-                await Eventually(() => StoredScans(3)[0].ScanOut != new DateTime(1900, 1, 1), 10);
-                Assert.Equal("Allowed Scan Count Reached", await Scan(scan, AttendeeId(3)));
-                Assert.Single(StoredScans(3));
-            }
-            finally
-            {
-                Menu(scan, Resource.Id.menu_Exit);
-            }
-        }
-
-        [Fact]
-        public async Task J6_LiveVerification_LetsARegisteredAttendeeIn()
-        {
-            StoreAttendees(1);
-            await db.LoadRegistrations(Workshop, EventId);
-            BTScan scan = await OpenSyncedScan("Hands-on Workshop");
-            try
-            {
-                // The event's attendee types skip the session's rules (TAccess 1); here the rules apply to them.
-                rows.Execute("UPDATE GType SET TAccess = 2");
-                Assert.Equal("Ada Lovelace Scanned In", await Scan(scan, AttendeeId(1)));
-                await Eventually(() => StoredScans(1).Length == 1 && StoredRegistrations(1, Workshop)[0].SState == CLState.ScannedIn, 10);
-                // The verified scan takes the Guid that the verification returned.
-                Assert.Equal(StoredRegistrations(1, Workshop)[0].ID, StoredScans(1)[0].ID);
-            }
-            finally
-            {
-                Menu(scan, Resource.Id.menu_Exit);
-            }
-        }
-
-        [Fact]
-        public async Task J6_Allow_LetsARefusedAttendeeIn()
-        {
-            StoreAttendees(4);
-            BTScan scan = await OpenSyncedScan("Hands-on Workshop");
-            try
-            {
-                Assert.Equal("Session Registration Required", await Scan(scan, AttendeeId(4)));
                 TextView status = View<TextView>(scan, Resource.Id.txtStatus);
                 View<Button>(scan, Resource.Id.btnAllow).PerformClick();
                 await Eventually(() => status.Text == "Edsger Dijkstra Scanned In", 10);
@@ -141,36 +62,110 @@ namespace Check_In.Tests
             }
             finally
             {
-                Menu(scan, Resource.Id.menu_Exit);
+                Exit(scan);
+            }
+        }
+
+        [Fact]
+        public async Task J6_ABadgeCode_ScansInAsTheAttendeeOfItsSyncedMap_AndADeactivatedBadgeIsRefused()
+        {
+            Store.BadgeMaps.Add(new BadgeMapRow { ID = Guid.NewGuid(), AttendeeID = AttendeeId(2), BadgeID = "RF-00012", BStatus = 2, MasterEventID = new Guid(EventId) });
+            BTScan scan = await OpenScan("Opening Keynote");
+            try
+            {
+                Assert.Equal("Edsger Dijkstra Scanned In", await Scan(scan, "RF-00004"));
+                await Eventually(() => StoredScans(4).Length == 1, 10);
+                Assert.Equal("Deactivated Badge, Please Notify Staff", await Scan(scan, "RF-00012"));
+                Assert.Empty(StoredScans(2));
+            }
+            finally
+            {
+                Exit(scan);
+            }
+        }
+
+        [Fact]
+        public async Task J6_AReturningAttendee_ScansOutOnEverySecondVisit_UntilTheAllowedScanCountIsReached()
+        {
+            BTScan scan = await OpenScan("Opening Keynote");
+            try
+            {
+                // The keynote's synced scan (Alan Turing's, from another device) is counted with the new one at once.
+                Assert.Equal("Edsger Dijkstra Scanned In", await Scan(scan, AttendeeId(4)));
+                await Eventually(() => View<TextView>(scan, Resource.Id.txtScanCount).Text == "2 out of 500 checked in", 5);
+                Assert.Equal("Edsger Dijkstra Scanned Out", await Scan(scan, AttendeeId(4)));
+                await Eventually(() => StoredScans(4).Single().ScanOut != new DateTime(1900, 1, 1), 10);
+                // He comes back later (scan times are kept to the second).
+                await Task.Delay(1100);
+                Assert.Equal("Edsger Dijkstra Scanned In", await Scan(scan, AttendeeId(4)));
+                await Eventually(() => StoredScans(4).Length == 2, 10);
+                Assert.Equal("Edsger Dijkstra Scanned Out", await Scan(scan, AttendeeId(4)));
+                await Eventually(() => StoredScans(4).All(s => s.ScanOut != new DateTime(1900, 1, 1)), 10);
+
+                // Scan settings: two scans allowed per attendee.
+                Menu(scan, Resource.Id.menu_ScanSettings);
+                SSettings settings = Last<SSettings>();
+                View<EditText>(settings, Resource.Id.txtAllowed).Text = "2";
+                View<Button>(settings, Resource.Id.btnSave).PerformClick();
+                Assert.Equal("Allowed Scan Count Reached", await Scan(scan, AttendeeId(4)));
+                Assert.Equal(2, StoredScans(4).Length);
+            }
+            finally
+            {
+                Exit(scan);
+            }
+        }
+
+        [Fact]
+        public async Task J6_LiveVerification_TheServerLetsARegisteredAttendeeIn_KeepsTheScanOnce_AndRefusesPastTheAllowedCount()
+        {
+            Store.Sessions.Single(s => s.ID == new Guid(Workshop)).Allowed = 2;
+            BTScan scan = await OpenScan("Hands-on Workshop");
+            try
+            {
+                Assert.Equal("Ada Lovelace Scanned In", await Scan(scan, AttendeeId(1)));
+                await Eventually(() => StoredScans(1).Length == 1 && StoredRegistrations(1, Workshop)[0].SState == CLState.ScannedIn, 10);
+                // The server validated the scan and keeps it: the device stores it under the server's ID, as posted.
+                Scans validated = StoredScans(1)[0];
+                Assert.True(validated.Posted);
+                Assert.Single(Store.Scans, s => s.ID == validated.ID);
+
+                Assert.Equal("Ada Lovelace Scanned Out", await Scan(scan, AttendeeId(1)));
+                // Another door lets her in: her second scan there, as far as the server knows.
+                Assert.NotEqual(Guid.Empty, await db.ValidateQRPassCode(AttendeeId(1), Workshop, DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt")));
+                Assert.Equal("Session Registration Required or Allowed Scan Count Reached", await Scan(scan, AttendeeId(1)));
+                Assert.Equal(2, Store.Scans.Count(s => s.CLID == AttendeeId(1)));
+            }
+            finally
+            {
+                Exit(scan);
             }
         }
 
         [Fact]
         public async Task J26_ALiveScan_ReachesTheServerAtOnce()
         {
-            StoreAttendees(5);
-            BTScan scan = await OpenSyncedScan("Opening Keynote");
+            BTScan scan = await OpenScan("Opening Keynote");
             try
             {
                 Menu(scan, Resource.Id.menu_liveScan);
                 Assert.True(scan.OptionsMenu.FindItem(Resource.Id.menu_liveScan).IsChecked);
 
-                Assert.Equal("Barbara Liskov Scanned In", await Scan(scan, AttendeeId(5)));
-                await Eventually(() => StoredScans(5).Length == 1 && StoredScans(5)[0].Posted, 10);
-                Scans onServer = Store.Scans.Single(s => s.CLID == AttendeeId(5));
-                Assert.Equal((StoredScans(5)[0].ID, new Guid(Keynote)), (onServer.ID, onServer.SessionID));
+                Assert.Equal("Grace Hopper Scanned In", await Scan(scan, AttendeeId(2)));
+                await Eventually(() => StoredScans(2).Length == 1 && StoredScans(2)[0].Posted, 10);
+                Scans onServer = Store.Scans.Single(s => s.CLID == AttendeeId(2));
+                Assert.Equal((StoredScans(2)[0].ID, new Guid(Keynote)), (onServer.ID, onServer.SessionID));
             }
             finally
             {
-                Menu(scan, Resource.Id.menu_Exit);
+                Exit(scan);
             }
         }
 
         [Fact]
         public async Task J26_OneSyncRound_PostsTheStoredScans()
         {
-            StoreAttendees(4);
-            BTScan scan = await OpenSyncedScan("Opening Keynote");
+            BTScan scan = await OpenScan("Opening Keynote");
             try
             {
                 Assert.Equal("Edsger Dijkstra Scanned In", await Scan(scan, AttendeeId(4)));
@@ -186,7 +181,7 @@ namespace Check_In.Tests
             }
             finally
             {
-                Menu(scan, Resource.Id.menu_Exit);
+                Exit(scan);
             }
         }
     }

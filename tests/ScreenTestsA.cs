@@ -38,7 +38,7 @@ namespace Check_In.Tests
             {
                 Console.SetOut(console);
             }
-            Assert.Equal("CI-9999-2026", await SettingsService.Get<string>("SerialNumber"));
+            Assert.Equal(Serial, await SettingsService.Get<string>("SerialNumber"));
             Assert.Single(rows.Table<Event>().ToList());
         }
 

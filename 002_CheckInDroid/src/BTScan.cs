@@ -1015,7 +1015,7 @@ namespace Check_In.Droid
                     // Any other result falls through to "Device Offline".
                     if (vReg == null || vReg.SState == 3)
                     {
-                        vGuidAdd = await db.ValidateAccess(vAID, gSession.ID.ToString(), DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt"));
+                        vGuidAdd = await db.ValidateQRPassCode(vAID, gSession.ID.ToString(), DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt"));
                         if (vGuidAdd == Guid.Empty)
                         {
                             vScan = new Scans();
@@ -1071,7 +1071,7 @@ namespace Check_In.Droid
                     }
                     else if (gSession.Allowed > 0 && (vScan == null || !vScan.Denied))
                     {
-                        vGuidAdd = await db.ValidateAccess(vAID, gSession.ID.ToString(), DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt"));
+                        vGuidAdd = await db.ValidateQRPassCode(vAID, gSession.ID.ToString(), DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt"));
                         if (vGuidAdd == Guid.Empty)
                         {
                             RunOnUiThread(() => gtxtStatus.SetBackgroundResource(Resource.Color.Red));
@@ -1111,7 +1111,7 @@ namespace Check_In.Droid
                     // returned Guid becomes the scan ID further down.
                     if (vReg == null && db.isTypeAllowed(vAType, gSession.ID.ToString()) == 0)
                     {
-                        vGuidAdd = await db.ValidateAccess(vAID, gSession.ID.ToString(), DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt"));
+                        vGuidAdd = await db.ValidateQRPassCode(vAID, gSession.ID.ToString(), DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt"));
                         if (vGuidAdd == Guid.Empty)
                         {
                             vScan = new Scans();
@@ -1254,7 +1254,7 @@ namespace Check_In.Droid
             vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt"));
             vScan.SISign = gSign;
             vScan.EventID = gSession.EventID;
-            // A Guid from ValidateAccess means the server already holds this scan. Its ID is
+            // A Guid from the server's access check means it already holds this scan. Its ID is
             // reused, and both records are marked posted so they are not sent twice.
             if (vGuidAdd == Guid.Empty)
             {

@@ -84,19 +84,18 @@ namespace Check_In.Droid
         }
 
         /// <summary>
-        /// The serial number is kept as the device's setting, then the event is downloaded by it;
-        /// the service's reason is shown when it refuses.
+        /// The event is downloaded by the serial number entered, which becomes the device's setting
+        /// once the download succeeds; the service's reason is shown when it refuses.
         /// </summary>
         private async void BtnAddEvent_Click(object sender, EventArgs e)
         {
             EditText vTSerial = FindViewById<EditText>(Resource.Id.txtSerial);
             string vSerial = vTSerial.Text.Trim();
 
-            await SettingsService.Set("SerialNumber", vSerial);
-
             // EventSyncDown reads the serial number after the (char)1 separator.
             if (await db.EventSyncDown(Convert.ToChar(1) + vSerial, DependencyService.Get<IInfo>().GetIdentifier()))
             {
+                await SettingsService.Set("SerialNumber", vSerial);
                 vTSerial.Text = "";
                 await LoadEvents();
             }

@@ -165,9 +165,20 @@ namespace CheckInServer
                     scan.ScanOut = r.Date("vScanOut");
                     return new SoapReply(SessionsNs, Rows.DataSet());
                 case "ValidateAccess2":
-                    Registered reg = store.Registrations.FirstOrDefault(g => !g.IsDeleted && g.SessionID.ToString() == r["vSessionID"]
-                        && (g.CLID == r["vCLID"] || g.AttendeeID.ToString() == r["vCLID"]));
-                    return new SoapReply(SessionsNs, (reg == null ? Guid.Empty : reg.ID).ToString());
+                    // Granted to a registered attendee while the session's Allowed (where above 0) is not reached; the
+                    // granted scan is kept and its ID answered, a refusal is the empty Guid.
+                    string clid = r["vCLID"];
+                    Session session = store.Sessions.FirstOrDefault(s => s.ID.ToString() == r["vSessionID"]);
+                    Registered reg = session == null ? null : store.Registrations.FirstOrDefault(g => !g.IsDeleted && g.SessionID == session.ID
+                        && (g.CLID == clid || g.AttendeeID.ToString() == clid));
+                    if (reg == null || (session.Allowed > 0 && store.Scans.Count(s => s.SessionID == session.ID && !s.Deleted && !s.Denied
+                        && (s.CLID == clid || s.CLID == reg.CLID)) >= session.Allowed))
+                        return new SoapReply(SessionsNs, Guid.Empty.ToString());
+                    scan = new Scans { ID = Guid.NewGuid(), SessionID = session.ID, MEID = session.MasterEventID, EventID = session.EventID,
+                        AttendeeID = reg.AttendeeID, CLID = clid, ScanIn = r.Date("vScanTime"), ScanOut = new DateTime(1900, 1, 1), Posted = true };
+                    scan.Scanned = scan.ScanIn;
+                    store.Scans.Add(scan);
+                    return new SoapReply(SessionsNs, scan.ID.ToString());
             }
             return null;
         }
