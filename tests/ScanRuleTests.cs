@@ -117,6 +117,23 @@ namespace Check_In.Tests
         }
 
         [Fact]
+        public async Task J6_AnAttendeeScannedOnAnotherDevice_WithoutARegistration_IsNamedFromTheSyncedScan()
+        {
+            // Another door's scan of Edsger Dijkstra at the keynote, where he holds no registration.
+            Store.Scans.Add(new Scans { ID = Guid.NewGuid(), SessionID = new Guid(Keynote), CLID = AttendeeId(4), ScanIn = new DateTime(2026, 4, 14, 9, 0, 0), ScanOut = new DateTime(1900, 1, 1), Scanned = new DateTime(2026, 4, 14, 9, 0, 0), ScanType = 1, Posted = true });
+            BTScan scan = await OpenScan("Opening Keynote");
+            try
+            {
+                // The full sync built his registration from that scan: he is in, so this scan takes him out.
+                Assert.Equal("Edsger Dijkstra Scanned Out", await Scan(scan, AttendeeId(4)));
+            }
+            finally
+            {
+                Exit(scan);
+            }
+        }
+
+        [Fact]
         public async Task J6_LiveVerification_TheServerLetsARegisteredAttendeeIn_KeepsTheScanOnce_AndRefusesPastTheAllowedCount()
         {
             Store.Sessions.Single(s => s.ID == new Guid(Workshop)).Allowed = 2;

@@ -39,7 +39,7 @@ namespace Check_In.Tests
         }
 
         [Fact]
-        public async Task UpsertScanToRegistered_BuildsANewRowThenRefreshesTheMatch()
+        public async Task UpsertScanToRegistered_BuildsANamedRowThenRefreshesTheMatch()
         {
             var attendeeId = Guid.NewGuid();
             AddAttendee(attendeeId.ToString(), DateTime.Now);
@@ -50,6 +50,12 @@ namespace Check_In.Tests
             Assert.Equal("BC-" + attendeeId, created.BarCode);
             Assert.Equal(created.ID, created.RBadgeID);
             await db.AddNewRegisteredAsync(created);
+
+            // The device's own scans carry the attendee in CLID only; an attendee not on the device is pending.
+            Registered byClid = await db.UpsertScanToRegisteredAsync(new Scans { CLID = attendeeId.ToString(), SessionID = SessionId, Scanned = scan.Scanned.AddHours(1), ScanType = 1 }, EventId.ToString());
+            Assert.Equal(("Ada", "Lovelace", "BC-" + attendeeId), (byClid.FName, byClid.LName, byClid.BarCode));
+            Registered unknown = await db.UpsertScanToRegisteredAsync(new Scans { CLID = "CL9", SessionID = SessionId, Scanned = scan.Scanned.AddHours(2), ScanType = 1 }, EventId.ToString());
+            Assert.Equal(("CL9", "Pending Sync"), (unknown.FName, unknown.LName));
 
             scan.AppName = "second";
             Registered refreshed = await db.UpsertScanToRegisteredAsync(scan, EventId.ToString());

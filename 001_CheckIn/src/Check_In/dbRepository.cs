@@ -332,10 +332,12 @@ namespace Check_In
 			{
 				if (vScan.IsDeleted == false)
 				{
-					// The attendee lookup is by badge ID. BarCode stays unset when the attendee is
-					// not stored locally.
+					// The attendee lookup is by badge ID, then by the scan's CLID. With no attendee
+					// stored locally, BarCode stays unset and the row is named as pending.
 					var badgeId = vScan.BadgeID.ToString();
 					Attendee a = await conn.Table<Attendee>().Where(v => v.ID == badgeId).FirstOrDefaultAsync();
+					if (a == null)
+						a = await GetAttendeeByCLID(vScan.CLID, vMEID);
 					registered.ID = Guid.NewGuid();
 					registered.AttendeeID = vScan.BadgeID;
 					registered.BadgeID = vScan.BadgeID;
@@ -348,7 +350,16 @@ namespace Check_In
 					registered.IsDeleted = vScan.IsDeleted;
 					registered.MasterEventID = vMEID;
 					if (a != null)
+					{
 						registered.BarCode = a.BarCode;
+						registered.FName = a.FirstName;
+						registered.LName = a.LastName;
+					}
+					else
+					{
+						registered.FName = vScan.CLID;
+						registered.LName = "Pending Sync";
+					}
 					registered.CLID = vScan.CLID;
 					registered.CLName = vScan.CLName;
 					registered.Longitude = vScan.Longitude;
