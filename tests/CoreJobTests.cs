@@ -13,6 +13,8 @@ namespace Check_In.Tests
     public class CoreJobTests : ServerTestBase
     {
         static string Device => Xamarin.Forms.DependencyService.Get<IInfo>().GetIdentifier();
+        /// <summary>How long a manager's call may take before the test counts it as hung.</summary>
+        static readonly TimeSpan Hung = TimeSpan.FromSeconds(30);
 
         [Fact]
         public async Task J1_AddingAnEventBySerialNumber_IsRefusedAndLeavesNoEvent()
@@ -49,12 +51,16 @@ namespace Check_In.Tests
             Assert.Equal("Lovelace", (await db.SyncSingleAttendees(EventId, "RF-00001")).LastName);
             Attendee claimed = await db.ClaimBadge(EventId, "RF-00005");
             Assert.Null(claimed);
-            claimed = await db.ClaimBadge(EventId, "RF-00004");
+            // The server holds no check-in time for this badge's attendee (nor for the guests): its checkedin is empty.
+            Store.Attendees.Single(a => a.ID == AttendeeId(4)).CheckedIn = default;
+            claimed = await db.ClaimBadge(EventId, "RF-00004").WaitAsync(Hung);
             Attendee stored = rows.Get<Attendee>(AttendeeId(4));
             Assert.Equal((AttendeeId(4), true, new Guid(EventId)), (claimed.ID, stored.Posted, stored.MasterEventID));
+            Assert.Equal(new DateTime(2000, 1, 1), stored.CheckedIn);
 
             var manager = new AttendeeManager { vpk = Serial, vDate = DateTime.Now };
-            Assert.Equal(125, (await manager.GetAllAttendeesAsync()).Count);
+            var all = await manager.GetAllAttendeesAsync().WaitAsync(Hung);
+            Assert.Equal((125, new DateTime(2000, 1, 1)), (all.Count, all.Single(a => a.LastName == "Guest0").CheckedIn));
         }
 
         [Fact]

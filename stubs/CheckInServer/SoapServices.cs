@@ -98,12 +98,13 @@ namespace CheckInServer
             return null;
         }
 
+        /// <summary>An attendee with no check-in time at all (not even the not-checked-in date) has an empty checkedin.</summary>
         static XElement LeadsRow(Attendee a)
         {
             return new XElement("attendee",
                 new XElement("attendeeid", a.ID), new XElement("firstname", a.FirstName ?? ""), new XElement("lastname", a.LastName ?? ""),
                 new XElement("company", a.Company ?? ""), new XElement("email", a.Email ?? ""), new XElement("phone", a.Phone ?? ""),
-                new XElement("checkedin", Rows.Text(a.CheckedIn)), new XElement("imageurl", a.ImageURL ?? ""),
+                new XElement("checkedin", a.CheckedIn == default(DateTime) ? "" : Rows.Text(a.CheckedIn)), new XElement("imageurl", a.ImageURL ?? ""),
                 new XElement("attendeetype", a.AttendeeType ?? ""));
         }
 

@@ -37,7 +37,7 @@ namespace Check_In.Data
             HttpResponseMessage result;
             try
             {
-                var client = new HttpClient(new NativeMessageHandler()) { Timeout = new TimeSpan(0, 0, 0, 0, 5000) };
+                using var client = new HttpClient(new NativeMessageHandler()) { Timeout = new TimeSpan(0, 0, 0, 0, 5000) };
                 // A plain HTTP GET with a 5-second limit checks that the host answers before a
                 // SOAP ping is attempted, so an unreachable server fails fast instead of waiting
                 // on the WCF timeouts.
@@ -66,6 +66,7 @@ namespace Check_In.Data
 
             client.PingLRCompleted += (sender, e) =>
             {
+                client.CloseAsync();
                 if (e.Cancelled)
                 {
                     tcs.SetCanceled();
@@ -125,10 +126,9 @@ namespace Check_In.Data
                                 attendee.ID = elm.Element("attendeeid").Value;
                                 attendee.LastName = elm.Element("lastname").Value;
                                 attendee.Phone = elm.Element("phone").Value;
-                                // Convert.ToDateTime parses with the current culture; an empty or
-                                // malformed value throws inside the handler and the task never
-                                // completes.
-                                attendee.CheckedIn = Convert.ToDateTime(elm.Element("checkedin").Value);
+                                // Parsed with the current culture; an empty or malformed value reads
+                                // as 1/1/2000, the date that marks "not checked in".
+                                attendee.CheckedIn = DateTime.TryParse(elm.Element("checkedin").Value, out DateTime checkedIn) ? checkedIn : new DateTime(2000, 1, 1);
                                 attendee.ImageURL = elm.Element("imageurl").Value;
                                 attendee.AttendeeType = elm.Element("attendeetype").Value;
                                 attendee.Posted = false;
@@ -185,7 +185,7 @@ namespace Check_In.Data
                         attendee.ID = elm.Element("attendeeid").Value;
                         attendee.LastName = elm.Element("lastname").Value;
                         attendee.Phone = elm.Element("phone").Value;
-                        attendee.CheckedIn = Convert.ToDateTime(elm.Element("checkedin").Value);
+                        attendee.CheckedIn = DateTime.TryParse(elm.Element("checkedin").Value, out DateTime checkedIn) ? checkedIn : new DateTime(2000, 1, 1);
                         attendee.ImageURL = elm.Element("imageurl").Value;
                         attendee.Posted = false;
                         attendees.Add(attendee);
