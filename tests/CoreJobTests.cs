@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.ServiceModel;
 using System.Linq;
 using System.Threading.Tasks;
 using Check_In;
@@ -130,6 +132,17 @@ namespace Check_In.Tests
             Assert.Equal(checkedIn.CheckedIn, Store.Attendees.Single(a => a.ID == AttendeeId(1)).CheckedIn);
             Assert.True(rows.Get<Attendee>(AttendeeId(1)).Posted);
             Assert.False(await db.Check(EventId));
+            var events = new EventManager();
+            Assert.Equal((checkedIn.CheckedIn, new DateTime(2000, 1, 1)), (await events.isCheckedIn(checkedIn, EventId), await events.isCheckedIn(new Attendee { ID = AttendeeId(2) }, EventId).WaitAsync(Hung)));
+
+            // Checked in on a device whose culture has other date and time separators and AM/PM designators.
+            var late = new Attendee { ID = AttendeeId(3), FirstName = "Alan", LastName = "Turing", MasterEventID = new Guid(EventId), CheckedIn = new DateTime(2026, 4, 3, 14, 5, 9) };
+            rows.Insert(late);
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("fi-FI");
+            Assert.True(await db.Check(EventId));
+            CultureInfo.CurrentCulture = culture;
+            Assert.Equal((late.CheckedIn, true), (Store.Attendees.Single(a => a.ID == AttendeeId(3)).CheckedIn, rows.Get<Attendee>(AttendeeId(3)).Posted));
 
             var manual = new Attendee { ID = Guid.NewGuid().ToString(), FirstName = "Walk", LastName = "In", MasterEventID = new Guid(EventId), CheckedIn = DateTime.Now };
             rows.Insert(manual);
@@ -153,6 +166,12 @@ namespace Check_In.Tests
             var attendee = new Attendee { ID = AttendeeId(2), MasterEventID = new Guid(EventId), CheckedIn = new DateTime(2026, 4, 14, 9, 0, 0) };
             Assert.True(await db.PrintAttendee(attendee));
             Assert.Equal((AttendeeId(2), attendee.CheckedIn), (Store.Prints.Single().AttendeeID, Store.Prints.Single().CheckedIn));
+
+            // Printed on a device under a day/month culture.
+            CultureInfo.CurrentCulture = new CultureInfo("en-GB");
+            var late = new Attendee { ID = AttendeeId(3), MasterEventID = new Guid(EventId), CheckedIn = new DateTime(2026, 4, 3, 14, 5, 9) };
+            Assert.True(await db.PrintAttendee(late));
+            Assert.Equal((AttendeeId(3), late.CheckedIn), (Store.Prints.Last().AttendeeID, Store.Prints.Last().CheckedIn));
         }
 
         [Fact]
@@ -191,6 +210,14 @@ namespace Check_In.Tests
             await db.LoadSessionByID(EventId);
             Assert.Equal(0, rows.Table<Session>().Count());
             Assert.Equal(1, db.GetSessionUnpostedCount());
+
+            // A call that ends with a transport error answers instead of hanging.
+            var attendee = new Attendee { ID = AttendeeId(1), MasterEventID = new Guid(EventId), CheckedIn = DateTime.Now };
+            var events = new EventManager();
+            Assert.False(await events.CheckIn(attendee, EventId).WaitAsync(Hung));
+            Assert.False(await events.SubmitforPrint(attendee, EventId, Guid.Empty.ToString()).WaitAsync(Hung));
+            Assert.False(await events.RemoveforPrint(attendee, EventId).WaitAsync(Hung));
+            await Assert.ThrowsAnyAsync<CommunicationException>(() => events.isCheckedIn(attendee, EventId).WaitAsync(Hung));
         }
     }
 }

@@ -5,6 +5,7 @@ using System.ServiceModel;
 using System.Net.Http;
 using ModernHttpClient;
 using System.Linq;
+using System.Globalization;
 using System.Xml.Linq;
 
 using Check_In.Data;
@@ -311,18 +312,23 @@ namespace Check_In.Data
                     var resp = response.Element("tblSuccess");
                     if (resp.Element("PassFail").Value == "0")
                     {
+                        tcs.SetResult(new DateTime(2000, 1, 1));
                         return;
                     }
                     var evts = response.Elements("tblCheckIn");
                     foreach (var eve in evts)
                     {
-                        // Only the first tblCheckIn row is used. If PassFail is "0", no row exists
-                        // or the call fails, the task is never completed, so the caller's await
-                        // does not finish.
+                        // Only the first tblCheckIn row is used. A PassFail of "0" or no row gives
+                        // 1/1/2000, the date that marks "not checked in"; a failed call throws its
+                        // error to the caller.
                         tcs.SetResult(Convert.ToDateTime(eve.Element("CheckInDateTime").Value)); //Return Check-In-Time
                         return;
                     }
-
+                    tcs.SetResult(new DateTime(2000, 1, 1));
+                }
+                else
+                {
+                    tcs.SetException(e.Error);
                 }
 
             };
@@ -353,11 +359,15 @@ namespace Check_In.Data
                         tcs.SetResult(false);
                     }
                 }
+                else
+                {
+                    tcs.SetResult(false);
+                }
 
             };
             // The check-in time is sent as text in US month/day order with a 12-hour clock and
-            // AM/PM, for example "03/07/2024 02:05:09 PM".
-            client.CheckInAsync(EventID, attendee.ID,attendee.CheckedIn.ToString("MM/dd/yyyy hh:mm:ss tt"));
+            // AM/PM, for example "03/07/2024 02:05:09 PM", whatever the device's culture.
+            client.CheckInAsync(EventID, attendee.ID,attendee.CheckedIn.ToString("MM/dd/yyyy hh:mm:ss tt", CultureInfo.InvariantCulture));
             return await tcs.Task;
         }
 
@@ -384,12 +394,15 @@ namespace Check_In.Data
                         tcs.SetResult(false);
                     }
                 }
+                else
+                {
+                    tcs.SetResult(false);
+                }
 
             }; 
-            // The check-in time is formatted to US text and parsed back with Convert.ToDateTime
-            // under the current culture. Under a day/month culture a date such as 03/07 is read
-            // back as 3 July. The round trip also drops fractions of a second.
-            client.PrintAttendeeAsync(EventID, locationId, attendee.ID, Convert.ToDateTime(attendee.CheckedIn.ToString("MM/dd/yyyy hh:mm:ss tt")));
+            // The check-in time is formatted to US text and parsed back under the invariant
+            // culture, so the same date comes back. The round trip drops fractions of a second.
+            client.PrintAttendeeAsync(EventID, locationId, attendee.ID, Convert.ToDateTime(attendee.CheckedIn.ToString("MM/dd/yyyy hh:mm:ss tt", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture));
             return await tcs.Task;
         }
 
@@ -415,6 +428,10 @@ namespace Check_In.Data
                     {
                         tcs.SetResult(false);
                     }
+                }
+                else
+                {
+                    tcs.SetResult(false);
                 }
 
             };
