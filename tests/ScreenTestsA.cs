@@ -74,6 +74,31 @@ namespace Check_In.Tests
         }
 
         [Fact]
+        public async Task J18_AnEventStoredFromItsSerialNumber_SyncsItsBadgeMaps_AndAStopMidwayLeavesTheScreenReady()
+        {
+            // The serial-number download stores the event as never synced (1/1/1900): EventStats syncs only its badge maps.
+            Event stored = rows.Get<Event>(new Guid(EventId));
+            stored.LastSync = new DateTime(1900, 1, 1);
+            rows.Update(stored);
+            ClickRow(View<ListView>(await Start(), Resource.Id.lvEvents), 0);
+            EventStats stats = Last<EventStats>();
+
+            // Event check-in, opened while the first map is stored, stops the sync; back on the event, refresh can
+            // start it again.
+            TextView status = View<TextView>(stats, Resource.Id.lblLastSync);
+            status.TextChanged += (sender, e) =>
+            {
+                if (status.Text == "Loading 1 of 5 badges")
+                    View<Button>(stats, Resource.Id.btnECheckIn).PerformClick();
+            };
+            await Eventually(() => Last<Activity>() is CheckIn);
+            Last<CheckIn>().OnBackPressed();
+            await Eventually(() => View<ImageView>(stats, Resource.Id.btnRefresh).Visibility == ViewStates.Visible);
+            Assert.Equal("Not yet synchronized", status.Text);
+            Assert.Equal(0, (int)(stats.Window.Flags & WindowManagerFlags.KeepScreenOn));
+        }
+
+        [Fact]
         public async Task J19_SessionsThenListBT_OpenBTScanWithTheSessionsTopicTimeAndCounts()
         {
             BTScan scan = await OpenScan("Hands-on Workshop");

@@ -95,7 +95,16 @@ namespace Check_In.Droid
             }
             else
             {
-                SyncAllBadges();
+                // Awaited, so that an error in the badge sync is shown and the screen reset.
+                try
+                {
+                    await SyncAllBadges();
+                }
+                catch (Exception ex)
+                {
+                    UpdateStats();
+                    RunOnUiThread(() => FindViewById<TextView>(Resource.Id.lblLastSync).Text = "Error encountered, please try again.  Details: " + ex.Message.Trim());
+                }
             }
         }
 
@@ -293,16 +302,18 @@ namespace Check_In.Droid
                 }
                 catch (Exception ex)
                 {
-                    // On a failed insert the method returns without UpdateStats, leaving the error
-                    // visible, the refresh button hidden and KeepScreenOn set.
+                    // On a failed insert the screen is reset through UpdateStats, then the error
+                    // is shown; refresh starts the sync again.
+                    UpdateStats();
                     RunOnUiThread(() => txtStatus.Text = "Error encountered, please try again.  Details: " + ex.Message.Trim());
                     return;
                 }
 
-                // A stop in the middle of the loop also returns before BSync is updated, so the
-                // next sync fetches everything again.
+                // A stop in the middle of the loop also ends through UpdateStats, before BSync is
+                // updated, so the next sync fetches everything again.
                 if (gStop)
                 {
+                    UpdateStats();
                     return;
                 }
 
@@ -377,7 +388,8 @@ namespace Check_In.Droid
                 RunOnUiThread(() => txtStatus.Text = "Downloading badge mappings...");
 
                 // Awaited so badge sync finishes before session loading; its own gStop handling
-                // can return early, and that is caught by the check below.
+                // can return early through UpdateStats, which clears gStop, so the check below
+                // also reads db.dStop, which every stop sets.
                 await SyncAllBadges();
 
                 // Check-in buttons come back as soon as badges are synced, before session data
@@ -386,7 +398,7 @@ namespace Check_In.Droid
                 RunOnUiThread(() => btnSCheckIn.Visibility = ViewStates.Visible);
                 RunOnUiThread(() => txtESSInnerMessage.Visibility = ViewStates.Invisible);
 
-                if (gStop)
+                if (gStop || db.dStop)
                 {
                     db.dStop = true;
                     UpdateStats();
@@ -428,8 +440,9 @@ namespace Check_In.Droid
                     }
                     catch (Exception ex)
                     {
-                        // An error in one session ends the whole sync; the finally block still
-                        // restores the buttons but UpdateStats is skipped.
+                        // An error in one session ends the whole sync through UpdateStats; the
+                        // error then shows and the finally block restores the buttons.
+                        UpdateStats();
                         RunOnUiThread(() => txtStatus.Text = "Error encountered, please try again.  Details: " + ex.Message.Trim());
                         return;
                     }
@@ -455,6 +468,7 @@ namespace Check_In.Droid
                     }
                     catch (Exception ex)
                     {
+                        UpdateStats();
                         RunOnUiThread(() => txtStatus.Text = "Error encountered, please try again.  Details: " + ex.Message.Trim());
                         return;
                     }
@@ -470,6 +484,7 @@ namespace Check_In.Droid
             }
             catch (Exception ex)
             {
+                UpdateStats();
                 RunOnUiThread(() => txtStatus.Text = "Error encountered, please try again.  Details: " + ex.Message.Trim());
                 return;
             }
@@ -480,8 +495,8 @@ namespace Check_In.Droid
                 RunOnUiThread(() => txtESSInnerMessage.Visibility = ViewStates.Invisible);
             }
 
-            // Reached only when the sync completes; early returns either call UpdateStats
-            // themselves or leave an error message showing.
+            // Reached only when the sync completes; early returns call UpdateStats themselves,
+            // and on an error then show its message.
             UpdateStats();
         }
     }
