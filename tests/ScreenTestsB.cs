@@ -89,6 +89,12 @@ namespace Check_In.Tests
 
             Swipe(list, 0, "Un-Check In");
             await Eventually(() => Store.Attendees.Single(a => a.ID == AttendeeId(4)).IsDeleted);
+            // The device shows and keeps him not checked in, and he can be checked in again.
+            await Eventually(() => rows.Get<Attendee>(AttendeeId(4)).CheckedIn == new DateTime(2000, 1, 1));
+            Assert.Equal(0, ((SwipeLayout)list.GetView(0, null, null)).TopView.FindViewById<ImageView>(Resource.Id.checkin).ImageResource);
+            Swipe(list, 0, "Check-In");
+            await Eventually(() => !Store.Attendees.Single(a => a.ID == AttendeeId(4)).IsDeleted);
+            Assert.Equal(rows.Get<Attendee>(AttendeeId(4)).CheckedIn, Store.Attendees.Single(a => a.ID == AttendeeId(4)).CheckedIn);
 
             screen.FindViewById<EditText>(Resource.Id.txtSearch).Text = "tur";
             Assert.Equal(1, screen.FindViewById<ListView>(Resource.Id.lvAttendees).Adapter.Count);
@@ -136,6 +142,8 @@ namespace Check_In.Tests
         [Fact]
         public async Task J29_QRCode_OpensForAnAttendee_WithItsCodeAndName()
         {
+            // The server sends Alan Turing with no first name.
+            Store.Attendees.Single(a => a.ID == AttendeeId(3)).FirstName = null;
             CheckIn screen = await OpenCheckIn();
             Swipe((BaseAdapter)screen.FindViewById<ListView>(Resource.Id.lvAttendees).Adapter, 1, "QR Code");
 
@@ -143,6 +151,9 @@ namespace Check_In.Tests
             Assert.Equal("Hopper, Grace", qr.FindViewById<TextView>(Resource.Id.txtQRName).Text);
             Android.Graphics.Bitmap code = qr.FindViewById<ImageView>(Resource.Id.imgQRCode).ImageBitmap;
             Assert.True(code.Width > 0 && code.Width == code.Height);
+
+            Swipe((BaseAdapter)screen.FindViewById<ListView>(Resource.Id.lvAttendees).Adapter, 2, "QR Code");
+            Assert.Equal("Turing, ", Assert.IsType<QRCode>(Activity.Started.Last()).FindViewById<TextView>(Resource.Id.txtQRName).Text);
             screen.OnBackPressed();
         }
 
@@ -163,6 +174,8 @@ namespace Check_In.Tests
         [Fact]
         public async Task J31_Detail_ListsAnAttendeesFields()
         {
+            Attendee turing = Store.Attendees.Single(a => a.ID == AttendeeId(3));
+            (turing.Company, turing.Email) = (null, null);
             CheckIn screen = await OpenCheckIn();
             Swipe((BaseAdapter)screen.FindViewById<ListView>(Resource.Id.lvAttendees).Adapter, 1, "Details");
 
@@ -173,6 +186,14 @@ namespace Check_In.Tests
             var fields = Enumerable.Range(0, list.Adapter.Count).Select(i => list.Adapter.GetView(i, null, null))
                 .Select(v => v.FindViewById<TextView>(Resource.Id.txtField).Text + "=" + v.FindViewById<TextView>(Resource.Id.txtValue).Text);
             Assert.Equal(new[] { "First Name=Grace", "Last Name=Hopper", "Company=Compiler Works", "Job Title=Rear Admiral" }, fields);
+
+            // Alan Turing, whom the server sends without a company or an e-mail address.
+            detail.OnBackPressed();
+            Swipe((BaseAdapter)screen.FindViewById<ListView>(Resource.Id.lvAttendees).Adapter, 2, "Details");
+            detail = Assert.IsType<Detail>(Activity.Started.Last());
+            await Eventually(() => detail.FindViewById<ProgressBar>(Resource.Id.pbDetProspect).Visibility == ViewStates.Gone);
+            Assert.Equal(("Alan Turing", "", ""), (detail.FindViewById<TextView>(Resource.Id.tvGvName).Text,
+                detail.FindViewById<TextView>(Resource.Id.tvGvCompany).Text, detail.FindViewById<TextView>(Resource.Id.tvGvEmail).Text));
             screen.OnBackPressed();
         }
     }

@@ -168,7 +168,7 @@ namespace Check_In.Droid
 
                 Intent i = new Intent(context, typeof(QRCode));
                 i.PutExtra("AID", a.ID);
-                i.PutExtra("Name", a.LastName.Trim() + ", " + a.FirstName.Trim()); 
+                i.PutExtra("Name", a.LastName?.Trim() + ", " + a.FirstName?.Trim()); 
 
                 // Details uses the same request code 300, so results cannot be told apart by code
                 // alone.
@@ -200,9 +200,15 @@ namespace Check_In.Droid
             var db = new dbRepository(FileAccessHelper.GetLocalFilePath("Event.db3"), File.Exists(FileAccessHelper.GetLocalFilePath("Event.db3")));
 
             var attendee = attendees[row];
-          // Deletes the attendee through dbRepository. The in-memory list is only re-sorted and
-          // redrawn.
-          await db.RemoveAttendee(attendee);
+            // Removes the check-in on the server through dbRepository; once it is taken, the
+            // attendee is stored and shown here as not checked in (and not deleted, so a new
+            // check-in posts him again).
+            if (await db.RemoveAttendee(attendee))
+            {
+                attendee.CheckedIn = Convert.ToDateTime("1/1/2000 12:00:00 am");
+                attendee.IsDeleted = false;
+                await db.AddNewAttendeeAsync(attendee);
+            }
 
             NotifyDataSetChanged();
         }

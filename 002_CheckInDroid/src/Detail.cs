@@ -46,10 +46,10 @@ namespace Check_In.Droid
             // Hides the error notice up front so it only shows when the history lookup below
             // returns null.
             FindViewById<TextView>(Resource.Id.txtError).Visibility = ViewStates.Gone;
-            // Trim is called on each field, so a null name, company or e-mail throws here.
-            FindViewById<TextView>(Resource.Id.tvGvName).Text = a.FirstName.Trim() + " " + a.LastName.Trim();
-            FindViewById<TextView>(Resource.Id.tvGvCompany).Text = a.Company.Trim();
-            FindViewById<TextView>(Resource.Id.tvGvEmail).Text = a.Email.Trim();
+            // A name, company or e-mail the attendee lacks (null) stays empty.
+            FindViewById<TextView>(Resource.Id.tvGvName).Text = a.FirstName?.Trim() + " " + a.LastName?.Trim();
+            FindViewById<TextView>(Resource.Id.tvGvCompany).Text = a.Company?.Trim();
+            FindViewById<TextView>(Resource.Id.tvGvEmail).Text = a.Email?.Trim();
             // Uses both the MEID extra and the attendee ID; a null result is treated as a network
             // failure.
             gAttendeeDetail = await new Check_In.Data.EventManager().RetrieveAttendee(Intent.GetStringExtra("MEID"), gvAttendeeID);
