@@ -48,6 +48,7 @@ namespace Check_In.Droid.Listeners
             catch (CameraAccessException e)
             {
                 e.PrintStackTrace();
+                owner.ShowToast("Failed");
             }
         }
 
