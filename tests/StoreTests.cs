@@ -146,6 +146,14 @@ namespace Check_In.Tests
         }
 
         [Fact]
+        public async Task GetEvent_GivesAStoredEventWithItsLocation_AndNullForAnUnknownId()
+        {
+            await db.AddNewEventAsync(new Event { ID = EventId, EventName = "Spring Conference 2026" });
+            Assert.Equal(Guid.Empty.ToString(), (await db.getEvent(EventId.ToString())).Location);
+            Assert.Null(await db.getEvent(Guid.NewGuid().ToString()));
+        }
+
+        [Fact]
         public async Task SmAvailable_IsTrueOnlyInsideTheConferenceWindow()
         {
             var setting = new EventSetting { Id = Guid.NewGuid() };

@@ -24,9 +24,9 @@ namespace Check_In {
         public async System.Threading.Tasks.Task<Event> getEvent(string ID) {
             var gID = new Guid(ID);
             var exists = await conn.FindAsync<Event>(x => x.ID == gID);
-            // A missing Location is replaced with the empty Guid as text, so callers always get a
-            // parseable Guid string.
-            if (exists.Location==null) {
+            // An unknown ID gives null. A missing Location is replaced with the empty Guid as text,
+            // so callers of a stored event always get a parseable Guid string.
+            if (exists != null && exists.Location==null) {
                 exists.Location=Guid.Empty.ToString();
             }
             return exists;
@@ -82,8 +82,8 @@ namespace Check_In {
         public async System.Threading.Tasks.Task<string> getMasterEventIDFromCheckInList(string vSEventID) {
             var vSEID = new Guid(vSEventID);
             var query = await conn.Table<SEvent>().Where(x => (x.ID==vSEID)).ToListAsync();
-            // Throws if no SEvent has this ID, because the list is indexed without a count check.
-            return query[0].MasterEventID;
+            // Null when no SEvent has this ID.
+            return query.Count == 0 ? null : query[0].MasterEventID;
         }
 
         public async System.Threading.Tasks.Task<Registered> GetRegisteredID(string vCLID, string vSessionID) {
