@@ -35,6 +35,10 @@ namespace Check_In.Tests
             Assert.Equal("Opening keynote, moved", rows.Get<Session>(Store.Sessions[0].ID).TopicDescription);
             Assert.Equal(3, rows.Table<GType>().Count());
             Assert.Equal("Full Conference", rows.Table<AType>().ToList().Single().AttendeeType);
+
+            // The scan screen's sync round rewrites the stored sessions and keeps every one of them.
+            Assert.True(await db.UpdateInfo(EventId));
+            Assert.Equal(3, rows.Table<Session>().Count());
         }
 
         [Fact]

@@ -193,7 +193,7 @@ namespace Check_In
                 { 
                     foreach (var v in await GetSessions().ToListAsync())
                     {
-                        await currentSession.DeleteAsync();
+                        await currentSession.Where(s => s.ID == v.ID).DeleteAsync();
                         await conn.InsertOrReplaceAsync(v);
                     }
                 }
