@@ -81,14 +81,21 @@ namespace Check_In.Tests
             await db.LoadRegistrations(Workshop, EventId);
             Assert.Equal(2, rows.Table<Registered>().ToList().Count(r => r.SessionID == new Guid(Workshop)));
 
-            Store.Registrations.RemoveAll(r => r.RegisteredID == "R-1002");
+            Registered dropped = Store.Registrations.Single(r => r.RegisteredID == "R-1002");
+            Store.Registrations.Remove(dropped);
             await db.LoadRegistrations(Workshop, EventId);
             Assert.Equal(new[] { "R-1001" }, rows.Table<Registered>().ToList().Select(r => r.RegisteredID));
+
+            // A registration made on the server since the last sync arrives with the next one.
+            Store.Registrations.Add(dropped);
+            await db.LoadRegistrations(Workshop, EventId);
+            Assert.Equal(new[] { "R-1001", "R-1002" }, rows.Table<Registered>().ToList().Select(r => r.RegisteredID).OrderBy(id => id));
 
             await db.ProcessSessionsScans(Keynote, EventId);
             Scans scan = rows.Table<Scans>().ToList().Single();
             Assert.Equal((AttendeeId(3), new Guid(EventId)), (scan.CLID, scan.MEID));
             Assert.Contains(rows.Table<Registered>().ToList(), r => r.CLID == AttendeeId(3) && r.SessionID == new Guid(Keynote));
+            Assert.Equal(new[] { "R-1001", "R-1002" }, (await db.GetSessionRegistrations(Workshop, new Guid(EventId))).Select(r => r.RegisteredID).OrderBy(id => id));
         }
 
         [Fact]

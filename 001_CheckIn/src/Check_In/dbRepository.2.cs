@@ -168,7 +168,7 @@ namespace Check_In
                 IEnumerable<Registered> r = records.Where(p => !currentRegistered.Any(p2 => p2.SessionID == p.SessionID && p2.AttendeeID == p.AttendeeID));
                 IEnumerable<Registered> strings2 = r.Where(p => !vRegistereds.Any(p2 => p2.SessionID == p.SessionID && p2.AttendeeID == p.AttendeeID));
 
-                return currentRegistered.ToList(); ;
+                return records.ToList(); ;
             }
             else
             { 

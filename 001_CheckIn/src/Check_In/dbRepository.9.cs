@@ -142,20 +142,22 @@ namespace Check_In
                 try
                 {
                     connS.BeginTransaction();
-                    // Only rows whose MEID matches vEventID are stored. If none match, nothing is
-                    // inserted, but the old-row cleanup below still runs.
+                    // Only rows whose MEID matches vEventID are stored; rows already stored keep the
+                    // device's state. If none match, nothing is inserted, but the old-row cleanup
+                    // below still runs. A failed insert is rolled back and reaches the caller.
                     if (vRegistrations.Where(row => row.MEID.ToString() == vEventID).Count() > 0)
                     {
                         if (!dStop)//probably overkill
                         {
                             var foo = vRegistrations.Where(row => row.MEID.ToString() == vEventID).Count();
-                            connS.InsertAll(vRegistrations.Where(row => row.MEID.ToString() == vEventID), true);
+                            connS.InsertAll(vRegistrations.Where(row => row.MEID.ToString() == vEventID), "OR IGNORE", true);
                         }
                     }
                 }
                 catch (Exception e)
                 {
-
+                    connS.Rollback();
+                    throw;
                 }
                 finally { connS.Commit(); }
 
