@@ -30,6 +30,8 @@ namespace Check_In
                     await SessionManager.GetJustSessions(evnt.ID.ToString());
 
                     connS.BeginTransaction();
+                    try
+                    {
                     foreach (SEvent item in SessionManager.gSEvents)
                     {
                         // InsertOrReplace keys on ID, so repeated loads overwrite rows rather than
@@ -97,6 +99,12 @@ namespace Check_In
                     }
 
                     connS.Commit();
+                    }
+                    catch
+                    {
+                        connS.Rollback();
+                        throw;
+                    }
                 }
                 
 
@@ -226,7 +234,8 @@ namespace Check_In
 
                 } catch (Exception E)
                 {
-
+                    connS.Rollback();
+                    throw;
                 }
                 finally { connS.Commit(); }
 
@@ -248,7 +257,7 @@ namespace Check_In
                     }
                 } catch (Exception E)
                 {
-
+                    throw;
                 }
             }
         }
