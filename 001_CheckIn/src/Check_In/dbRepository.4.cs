@@ -166,9 +166,8 @@ namespace Check_In
             {
                 var gAttendees = await conn.Table<Attendee>().Where((Attendee v) => v.MasterEventID == gMEID).ToListAsync();
                 this.gAttendees = gAttendees;
-                // Sorting on LastName + FirstName joins the names without a separator, so
-                // "Ann"+"Lee" and "Anne"+"Le" compare on the same string.
-                this.gAttendees = this.gAttendees.OrderBy(i => i.LastName + i.FirstName).ToList();
+                // Sorted by last name, then first name.
+                this.gAttendees = this.gAttendees.OrderBy(i => i.LastName).ThenBy(i => i.FirstName).ToList();
                 StatusMessage = string.Format("{0} record(s) returned.", this.gAttendees.Count);
             }
             catch (Exception ex)

@@ -22,7 +22,7 @@ namespace Check_In
             {
                 // GetAsync throws when no row has this key, so a missing session ends in the catch
                 // below.
-                var result = conn.GetAsync<Session>(SessionID).Result;
+                var result = await conn.GetAsync<Session>(SessionID);
 				// Both counts are taken by ID after the row loads. Each count yields 0 on failure
 				// rather than null.
 				result.Scanned = await GetSessionScanCount(result.ID.ToString());
@@ -104,8 +104,8 @@ namespace Check_In
 					
 				}
 
-                // Ties are broken by LName + FName joined with no separator.
-                result = result.OrderByDescending(i => i.ScanTime).ThenBy(i => i.LName + i.FName).ToList();
+                // Ties are broken by last name, then first name.
+                result = result.OrderByDescending(i => i.ScanTime).ThenBy(i => i.LName).ThenBy(i => i.FName).ToList();
                 return result;
             }
             catch(Exception e)
