@@ -70,6 +70,11 @@ namespace Check_In.Tests
             await db.GetBadgeMapsTask(EventId);
             Assert.Equal(5, db.gBMaps.Count);
 
+            // A later sync round stores the maps the server gained since, beside those already stored.
+            Store.BadgeMaps.Add(new CheckInServer.BadgeMapRow { ID = Guid.NewGuid(), BadgeID = "RF-00099", AttendeeID = AttendeeId(3), BStatus = 1, MasterEventID = new Guid(EventId) });
+            await db.SyncAllBadgeMaps(EventId);
+            await Eventually(() => rows.Table<BadgeMapNew>().Count() == 6);
+
             rows.DeleteAll<BadgeMapNew>();
             await db.SyncSessionRegistrations(EventId, Workshop);
             Assert.Equal("RF-00009", rows.Table<BadgeMapNew>().ToList().Single().BadgeID);
