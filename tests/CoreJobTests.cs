@@ -39,6 +39,10 @@ namespace Check_In.Tests
             Assert.Equal("Opening keynote, moved", rows.Get<Session>(Store.Sessions[0].ID).TopicDescription);
             Assert.Equal(3, rows.Table<GType>().Count());
             Assert.Equal("Full Conference", rows.Table<AType>().ToList().Single().AttendeeType);
+
+            // The scan screen's sync round rewrites the stored sessions and keeps every one of them.
+            Assert.True(await db.UpdateInfo(EventId));
+            Assert.Equal(3, rows.Table<Session>().Count());
         }
 
         [Fact]
@@ -74,6 +78,11 @@ namespace Check_In.Tests
             await db.GetBadgeMapsTask(EventId);
             Assert.Equal(5, db.gBMaps.Count);
 
+            // A later sync round stores the maps the server gained since, beside those already stored.
+            Store.BadgeMaps.Add(new CheckInServer.BadgeMapRow { ID = Guid.NewGuid(), BadgeID = "RF-00099", AttendeeID = AttendeeId(3), BStatus = 1, MasterEventID = new Guid(EventId) });
+            await db.SyncAllBadgeMaps(EventId);
+            await Eventually(() => rows.Table<BadgeMapNew>().Count() == 6);
+
             rows.DeleteAll<BadgeMapNew>();
             await db.SyncSessionRegistrations(EventId, Workshop);
             Assert.Equal("RF-00009", rows.Table<BadgeMapNew>().ToList().Single().BadgeID);
@@ -85,14 +94,21 @@ namespace Check_In.Tests
             await db.LoadRegistrations(Workshop, EventId);
             Assert.Equal(2, rows.Table<Registered>().ToList().Count(r => r.SessionID == new Guid(Workshop)));
 
-            Store.Registrations.RemoveAll(r => r.RegisteredID == "R-1002");
+            Registered dropped = Store.Registrations.Single(r => r.RegisteredID == "R-1002");
+            Store.Registrations.Remove(dropped);
             await db.LoadRegistrations(Workshop, EventId);
             Assert.Equal(new[] { "R-1001" }, rows.Table<Registered>().ToList().Select(r => r.RegisteredID));
+
+            // A registration made on the server since the last sync arrives with the next one.
+            Store.Registrations.Add(dropped);
+            await db.LoadRegistrations(Workshop, EventId);
+            Assert.Equal(new[] { "R-1001", "R-1002" }, rows.Table<Registered>().ToList().Select(r => r.RegisteredID).OrderBy(id => id));
 
             await db.ProcessSessionsScans(Keynote, EventId);
             Scans scan = rows.Table<Scans>().ToList().Single();
             Assert.Equal((AttendeeId(3), new Guid(EventId)), (scan.CLID, scan.MEID));
             Assert.Contains(rows.Table<Registered>().ToList(), r => r.CLID == AttendeeId(3) && r.SessionID == new Guid(Keynote));
+            Assert.Equal(new[] { "R-1001", "R-1002" }, (await db.GetSessionRegistrations(Workshop, new Guid(EventId))).Select(r => r.RegisteredID).OrderBy(id => id));
         }
 
         [Fact]

@@ -30,6 +30,8 @@ namespace Check_In
                     await SessionManager.GetJustSessions(evnt.ID.ToString());
 
                     connS.BeginTransaction();
+                    try
+                    {
                     foreach (SEvent item in SessionManager.gSEvents)
                     {
                         // InsertOrReplace keys on ID, so repeated loads overwrite rows rather than
@@ -97,6 +99,12 @@ namespace Check_In
                     }
 
                     connS.Commit();
+                    }
+                    catch
+                    {
+                        connS.Rollback();
+                        throw;
+                    }
                 }
                 
 
@@ -142,20 +150,22 @@ namespace Check_In
                 try
                 {
                     connS.BeginTransaction();
-                    // Only rows whose MEID matches vEventID are stored. If none match, nothing is
-                    // inserted, but the old-row cleanup below still runs.
+                    // Only rows whose MEID matches vEventID are stored; rows already stored keep the
+                    // device's state. If none match, nothing is inserted, but the old-row cleanup
+                    // below still runs. A failed insert is rolled back and reaches the caller.
                     if (vRegistrations.Where(row => row.MEID.ToString() == vEventID).Count() > 0)
                     {
                         if (!dStop)//probably overkill
                         {
                             var foo = vRegistrations.Where(row => row.MEID.ToString() == vEventID).Count();
-                            connS.InsertAll(vRegistrations.Where(row => row.MEID.ToString() == vEventID), true);
+                            connS.InsertAll(vRegistrations.Where(row => row.MEID.ToString() == vEventID), "OR IGNORE", true);
                         }
                     }
                 }
                 catch (Exception e)
                 {
-
+                    connS.Rollback();
+                    throw;
                 }
                 finally { connS.Commit(); }
 
@@ -224,7 +234,8 @@ namespace Check_In
 
                 } catch (Exception E)
                 {
-
+                    connS.Rollback();
+                    throw;
                 }
                 finally { connS.Commit(); }
 
@@ -246,7 +257,7 @@ namespace Check_In
                     }
                 } catch (Exception E)
                 {
-
+                    throw;
                 }
             }
         }
