@@ -214,13 +214,13 @@ namespace Check_In.Droid
         }
 
         /// <summary>
-        /// Reassigns the field to a new list sorted by LastName + FirstName, so the list passed to
+        /// Reassigns the field to a new list sorted by LastName, then FirstName, so the list passed to
         /// the constructor stops tracking changes after the first refresh. Button lambdas capture
         /// positions from bind time, so they index into whatever order the list has when tapped.
         /// </summary>
         public override void NotifyDataSetChanged()
         {
-            attendees = attendees.OrderBy(x => x.LastName + x.FirstName).ToList();
+            attendees = attendees.OrderBy(x => x.LastName).ThenBy(x => x.FirstName).ToList();
             base.NotifyDataSetChanged();
         }
 
