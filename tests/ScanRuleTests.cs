@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
@@ -43,9 +44,10 @@ namespace Check_In.Tests
         }
 
         [Fact]
-        public async Task J6_AnUnregisteredAttendee_IsRefusedByTheServer_AndAllowLetsHimIn()
+        public async Task J6_AnUnregisteredAttendee_IsRefusedByTheServer_AndAllowLetsHimIn_OnADayFirstDevice()
         {
             BTScan scan = await OpenScan("Hands-on Workshop");
+            CultureInfo.CurrentCulture = new CultureInfo("en-GB");
             try
             {
                 Assert.Equal("Session Registration Required", await Scan(scan, AttendeeId(4)));
@@ -59,9 +61,11 @@ namespace Check_In.Tests
                 await Eventually(() => status.Text == "Edsger Dijkstra Scanned In", 10);
                 Assert.Equal(ViewStates.Gone, View<Button>(scan, Resource.Id.btnAllow).Visibility);
                 await Eventually(() => StoredScans(4).Any(s => !s.Denied) && StoredRegistrations(4, Workshop)[0].SState == CLState.ScannedIn, 10);
+                Assert.All(StoredScans(4), s => Assert.Equal(DateTime.Today, s.ScanIn.Date));
             }
             finally
             {
+                CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
                 Exit(scan);
             }
         }
@@ -134,7 +138,7 @@ namespace Check_In.Tests
         }
 
         [Fact]
-        public async Task J6_LiveVerification_TheServerLetsARegisteredAttendeeIn_KeepsTheScanOnce_AndRefusesPastTheAllowedCount()
+        public async Task J6_LiveVerification_TheServerLetsARegisteredAttendeeIn_KeepsTheScanOnce_AndRefusesPastTheAllowedCount_AndLetsInOneRegisteredSinceTheSync()
         {
             Store.Sessions.Single(s => s.ID == new Guid(Workshop)).Allowed = 2;
             BTScan scan = await OpenScan("Hands-on Workshop");
@@ -152,6 +156,12 @@ namespace Check_In.Tests
                 Assert.NotEqual(Guid.Empty, await db.ValidateQRPassCode(AttendeeId(1), Workshop, DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt")));
                 Assert.Equal("Session Registration Required or Allowed Scan Count Reached", await Scan(scan, AttendeeId(1)));
                 Assert.Equal(2, Store.Scans.Count(s => s.CLID == AttendeeId(1)));
+
+                // Edsger Dijkstra registered for the workshop on the server after the device's sync: the server lets him in.
+                Store.Registrations.Add(new Registered { ID = Guid.NewGuid(), AttendeeID = new Guid(AttendeeId(4)), CLID = AttendeeId(4), SessionID = new Guid(Workshop) });
+                Assert.Equal("Edsger Dijkstra Scanned In", await Scan(scan, AttendeeId(4)));
+                await Eventually(() => StoredScans(4).Length == 1, 10);
+                Assert.Equal(StoredScans(4)[0].ID, Store.Scans.Single(s => s.CLID == AttendeeId(4)).ID);
             }
             finally
             {
@@ -180,7 +190,7 @@ namespace Check_In.Tests
         }
 
         [Fact]
-        public async Task J26_OneSyncRound_PostsTheStoredScans()
+        public async Task J26_OneSyncRound_AfterADeniedScan_PostsTheStoredScans()
         {
             BTScan scan = await OpenScan("Opening Keynote");
             try
@@ -189,8 +199,9 @@ namespace Check_In.Tests
                 await Eventually(() => StoredScans(4).Length == 1, 10);
                 Assert.False(StoredScans(4)[0].Posted);
                 Assert.DoesNotContain(Store.Scans, s => s.CLID == AttendeeId(4));
+                Assert.Equal("Bad scan, please try again", await Scan(scan, "RF-00004|Dijkstra"));
 
-                // The 15 s sync timer, restarted by the scan, runs one round.
+                // The 15 s sync timer, restarted after the denied scan too, runs one round.
                 TextView lastSync = View<TextView>(scan, Resource.Id.txtLastSync);
                 await Eventually(() => (lastSync.Text ?? "").StartsWith("Last Sync @ "), 45);
                 Assert.True(StoredScans(4)[0].Posted);

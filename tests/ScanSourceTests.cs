@@ -67,6 +67,34 @@ namespace Check_In.Tests
         }
 
         [Fact]
+        public async Task J21_UsbRfidReader_ExitReturnsAfterACancelledSignature()
+        {
+            // The keynote asks for a signature at scan-in.
+            Store.Sessions.Single(s => s.ID == new Guid(Keynote)).Signature = 1;
+            var reader = new UsbRfidReader();
+            UsbManager.Attach(reader.Device);
+            try
+            {
+                View<Button>(await OpenScannerChoice("Opening Keynote"), Resource.Id.btnRFID).PerformClick();
+                BTScan scan = await Opened();
+
+                reader.Tag = "MCT" + AttendeeId(2);
+                await Eventually(() => Activity.Started.Last() is Signature, 15);
+                // The signature screen's save button cancels.
+                View<Button>(Last<Signature>(), Resource.Id.saveButton).PerformClick();
+
+                // Exit waits for the reader's loop to stop.
+                Task exit = Task.Run(() => Exit(scan));
+                Assert.Same(exit, await Task.WhenAny(exit, Task.Delay(10000)));
+                Assert.False(BTScan.RFID);
+            }
+            finally
+            {
+                UsbManager.Detach(reader.Device);
+            }
+        }
+
+        [Fact]
         public async Task J22_UsbSerialReader_TheTagAnsweringQEndsAsAStoredScan()
         {
             var reader = new UsbSerialReader();
@@ -101,7 +129,13 @@ namespace Check_In.Tests
             BluetoothSocket first = ListBT.MySocket;
             Assert.True(first.IsConnected);
 
-            scanner.Send(Encoding.UTF8.GetBytes(AttendeeId(2) + "\r\n"));
+            // The first line arrives in three chunks.
+            string line = AttendeeId(2) + "\r\n";
+            foreach (string chunk in new[] { line.Substring(0, 12), line.Substring(12, 12), line.Substring(24) })
+            {
+                scanner.Send(Encoding.UTF8.GetBytes(chunk));
+                await Task.Delay(300);
+            }
             await ScannedIn(scan, 2, "Grace Hopper");
 
             // The link drops: the broadcast closes the socket and the reconnect timer opens a new one 3 s later.

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -269,7 +270,8 @@ namespace Check_In.Droid
                     if (RFID || Serial)
                     {
                         RFIDStop = true;
-                        // This loop never ends if no read loop is running to set gRFIDDone.
+                        // Each badge ends by starting a new read loop (at HandleData's end, or on a
+                        // cancelled signature), which sets gRFIDDone once it sees RFIDStop.
                         do
                         {
                             System.Threading.Thread.Sleep(100);
@@ -317,7 +319,7 @@ namespace Check_In.Droid
 
         /// <summary>
         /// Code 500 returns changed scan settings, each keeping its current value when missing.
-        /// Code 700 returns the signature and reruns the same badge.
+        /// Code 700 returns the signature and reruns the same badge, or a cancelled signature.
         /// </summary>
         protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
         {
@@ -334,6 +336,20 @@ namespace Check_In.Droid
             {
                 gSign = data.GetByteArrayExtra("Sign");
                 HandleData(data.GetStringExtra("ScanData"),false);
+            }
+            else if (requestCode == 700)
+            {
+                // A cancelled signature ends the badge as a denied one does: the sync is let run
+                // again, and a new read loop started, which Exit waits for.
+                gStop = false;
+                if (!gInSync)
+                {
+                    gtmrSSync.Enabled = true;
+                }
+                if (RFID || Serial)
+                {
+                    NewRFIDTask();
+                }
             }
         }
 
@@ -396,11 +412,11 @@ namespace Check_In.Droid
 
         private void Reading_StreamRead(object sender, ReadThread.StreamReadEventArgs e)
         {
-            // A chunk that does not end in CRLF replaces the buffer instead of adding to it. Only
-            // a chunk ending in CRLF is appended and goes on to be parsed.
+            // A chunk that does not end in CRLF is added to the buffer and waits for the rest. Only
+            // a chunk ending in CRLF goes on to be parsed.
             if (e.Data.IndexOf("\r\n") != e.Data.Length - 2)
             {
-                badgeRead = e.Data;
+                badgeRead += e.Data;
                 return;
             }
             else
@@ -537,9 +553,9 @@ namespace Check_In.Droid
             }
             catch (Exception ex)
             {
-                vThis.Finish();
+                RunOnUiThread(() => vThis.Finish());
             }
-            progressDialog.Hide();
+            RunOnUiThread(() => progressDialog.Hide());
         }
 
         /// <summary>
@@ -572,7 +588,8 @@ namespace Check_In.Droid
                 }
             });
 
-            // gInSync tells PostScan not to re-enable the timer while a sync is still running.
+            // gInSync tells PostScan and a denied badge not to re-enable the timer while a sync is
+            // still running.
             gInSync = true;
             bool vSync = SyncNowTask().Result;
 
@@ -743,8 +760,8 @@ namespace Check_In.Droid
             Guid vGuidAdd = Guid.Empty;
             Attendee vAttendee = null;
 
-            // The periodic sync stays off until PostScan runs, so no sync happens while this scan
-            // is being processed.
+            // The periodic sync stays off until PostScan runs (or the badge is denied), so no sync
+            // happens while this scan is being processed.
             gtmrSSync.Enabled = false;
 
             dbRepository db = new dbRepository(FileAccessHelper.GetLocalFilePath("Event.db3"), System.IO.File.Exists(FileAccessHelper.GetLocalFilePath("Event.db3")));
@@ -945,7 +962,7 @@ namespace Check_In.Droid
                     return;
                 }
 
-                vScan.ScanOut = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt"));
+                vScan.ScanOut = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                 vScan.SOSign = gSign;
                 vScan.Posted = false;
                 vScan.Denied = false;
@@ -1012,14 +1029,15 @@ namespace Check_In.Droid
                     // Without a registration, or with a refused one, the server is asked to
                     // validate access. An empty Guid means refused: a denied scan and a state 3
                     // registration are stored with Posted true, so PostScan never sends them live.
-                    // Any other result falls through to "Device Offline".
+                    // Any other result lets him in under the scan ID the server returned. An unreachable
+                    // server answers the empty Guid as well, so "Device Offline" below is never shown.
                     if (vReg == null || vReg.SState == 3)
                     {
                         vGuidAdd = await db.ValidateQRPassCode(vAID, gSession.ID.ToString(), DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt"));
                         if (vGuidAdd == Guid.Empty)
                         {
                             vScan = new Scans();
-                            vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt"));
+                            vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                             vScan.EventID = gSession.EventID;
                             vScan.AttendeeID = Guid.NewGuid();
                             vScan.CLID = vAID;
@@ -1061,6 +1079,10 @@ namespace Check_In.Droid
                             _Deny.Start();
                             goto EndContinue;
                         }
+                        else
+                        {
+                            goto EndCheck;
+                        }
 
                         RunOnUiThread(() => gtxtStatus.SetBackgroundColor(Color.Blue));
                         RunOnUiThread(() => gtxtStatus.SetTextColor(Color.Gainsboro));
@@ -1087,7 +1109,7 @@ namespace Check_In.Droid
                             vReg.scanned = true;
 
                             vScan = new Scans();
-                            vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt"));
+                            vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                             vScan.EventID = gSession.EventID;
                             vScan.AttendeeID = Guid.NewGuid();
                             vScan.CLID = vAID;
@@ -1115,7 +1137,7 @@ namespace Check_In.Droid
                         if (vGuidAdd == Guid.Empty)
                         {
                             vScan = new Scans();
-                            vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt"));
+                            vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                             vScan.EventID = gSession.EventID;
                             vScan.AttendeeID = Guid.NewGuid();
                             vScan.CLID = vAID;
@@ -1162,7 +1184,7 @@ namespace Check_In.Droid
                 else if (vReg == null)
                 {
                     vScan = new Scans();
-                    vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt"));
+                    vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                     vScan.EventID = gSession.EventID;
                     vScan.AttendeeID = Guid.NewGuid();
                     vScan.CLID = vAID;
@@ -1251,7 +1273,7 @@ namespace Check_In.Droid
             }
 
             vScan = new Scans();
-            vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt"));
+            vScan.ScanIn = Convert.ToDateTime(DateTime.Now.ToString("MM/dd/yyyy h:mm:ss tt", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
             vScan.SISign = gSign;
             vScan.EventID = gSession.EventID;
             // A Guid from the server's access check means it already holds this scan. Its ID is
@@ -1293,6 +1315,13 @@ namespace Check_In.Droid
             if (RFID || Serial)
             {
                 NewRFIDTask();
+            }
+
+            // A denied scan skips PostScan, so the sync is let run again here as well.
+            gStop = false;
+            if (!gInSync)
+            {
+                gtmrSSync.Enabled = true;
             }
         }
 
