@@ -279,9 +279,9 @@ namespace Check_In.Droid
                         RFID = false;
                         Serial = false;
                         gStop = true;
-                        if (dbSync != null)
+                        if (dbSync is dbRepository vSync)
                         {
-                            dbSync.dStop = true;
+                            vSync.dStop = true;
                         }
                     }
                     else if (ListBT.MySocket != null)
@@ -355,10 +355,16 @@ namespace Check_In.Droid
 
         protected override void OnDestroy()
         {
-            if (dbSync != null)
+            if (dbSync is dbRepository vSync)
             {
-                dbSync.Dispose();
+                vSync.Dispose();
             }
+            _In?.Release();
+            _Out?.Release();
+            _Deny?.Release();
+            _NewIn?.Release();
+            gtmrSSync?.Dispose();
+            gtmrSSync = null;
             
             base.OnDestroy();
         }
@@ -494,9 +500,9 @@ namespace Check_In.Droid
                     gtmrSSync.Enabled = false;
                     gRefresh = 0;
                     gStop = true;
-                    if (dbSync != null)
+                    if (dbSync is dbRepository vSync)
                     {
-                        dbSync.dStop = true;
+                        vSync.dStop = true;
                     }
                     HandleData(vScanData);
                     vScanData = "";
@@ -510,9 +516,9 @@ namespace Check_In.Droid
                     gtmrSSync.Enabled = false;
                     gRefresh = 0;
                     gStop = true;
-                    if (dbSync != null)
+                    if (dbSync is dbRepository vSync)
                     {
-                        dbSync.dStop = true;
+                        vSync.dStop = true;
                     }
                     // Removes every run of characters outside printable ASCII (space through '~'),
                     // such as stray control bytes from the reader.
@@ -619,7 +625,7 @@ namespace Check_In.Droid
         /// registrations, then session scans. Between steps it checks gStop, which a new badge scan
         /// sets, so that badge handling takes priority and the rest of the sync is skipped with a
         /// false result. Any exception also yields false. dbSync is disposed and cleared in every
-        /// case, so other code must null-check it before setting dStop.
+        /// case, so other code null-checks a copy of it before setting dStop.
         /// </summary>
         public async Task<bool> SyncNowTask()
         {
@@ -678,6 +684,7 @@ namespace Check_In.Droid
 
                 int vRegistered = await db.GetSessionRegisteredCount(gSession.ID.ToString());
                 long vScanCount = await db.GetSessionScanCount(gSession.ID.ToString());
+                db.Dispose();
 
                 gtxtScan.Text = vScanCount.ToString();
                 // Convert.ToInt16 throws above 32767. The catch below then leaves the count text
@@ -959,6 +966,7 @@ namespace Check_In.Droid
                     inSig.PutExtra("Signature", gSession.Signature);
                     inSig.PutExtra("ScanData", tmpData);
                     StartActivityForResult(inSig, 700);
+                    db.Dispose();
                     return;
                 }
 
@@ -1237,6 +1245,7 @@ namespace Check_In.Droid
                 inSign.PutExtra("Signature", gSession.Signature);
                 inSign.PutExtra("ScanData", tmpData);
                 StartActivityForResult(inSign, 700);
+                db.Dispose();
                 return;
             }
 
@@ -1384,12 +1393,16 @@ namespace Check_In.Droid
                 }
                 catch (Exception ex)
                 { }
+                finally
+                {
+                    db.Dispose();
+                }
             }
 
             gStop = false;
-            if (dbSync != null)
+            if (dbSync is dbRepository vSync)
             {
-                dbSync.dStop = false;
+                vSync.dStop = false;
             }
             if (!gInSync)
             {
@@ -1522,9 +1535,9 @@ namespace Check_In.Droid
                                             gtmrSSync.Enabled = false;
                                             gRefresh = 0;
                                             gStop = true;
-                                            if (dbSync != null)
+                                            if (dbSync is dbRepository vSync)
                                             {
-                                                dbSync.dStop = true;
+                                                vSync.dStop = true;
                                             }
                                             await HandleData(tagId);
                                             return true;
@@ -1586,9 +1599,9 @@ namespace Check_In.Droid
                                             gtmrSSync.Enabled = false;
                                             gRefresh = 0;
                                             gStop = true;
-                                            if (dbSync != null)
+                                            if (dbSync is dbRepository vSync)
                                             {
-                                                dbSync.dStop = true;
+                                                vSync.dStop = true;
                                             }
                                             await HandleData(tagId);
                                             return true;
@@ -1659,9 +1672,9 @@ namespace Check_In.Droid
                                            gtmrSSync.Enabled = false;
                                            gRefresh = 0;
                                            gStop = true;
-                                           if (dbSync != null)
+                                           if (dbSync is dbRepository vSync)
                                            {
-                                               dbSync.dStop = true;
+                                               vSync.dStop = true;
                                            }
 
                                            await HandleData(tagId);
