@@ -60,9 +60,8 @@ namespace Check_In
                     }
                 }
             }
-            catch { }
-            // This always returns true, even when the catch above swallowed a failure partway
-            // through the list.
+            catch { return false; }
+            // A failure partway through the list returns false in the catch above.
             return true;
         }
         #endregion

@@ -378,11 +378,12 @@ namespace Check_In
         {
             try
             {
-                // Replaces any existing scan with the same primary key.
+                // Replaces any existing scan with the same primary key; a failure reaches the caller.
                 await conn.InsertOrReplaceAsync(vScan);
             }
             catch
             {
+                throw;
             }
         }
 

@@ -102,8 +102,8 @@ namespace Check_In
 
             try
             {
-                // Counts only rows with BStatus 1 for this badge code, across all events; any
-                // query failure is returned as 0.
+                // Counts only rows with BStatus 1 for this badge code, across all events; a query
+                // failure reaches the caller rather than reading as an unused badge.
                 var thisList = await conn.Table<BadgeMap>().Where(v => v.BadgeID == BCode && v.BStatus == 1 ).CountAsync();
 
 
@@ -111,7 +111,7 @@ namespace Check_In
             }
             catch (Exception e)
             {
-                return 0;
+                throw;
             }
         }
 
