@@ -1,6 +1,8 @@
 // Stand-in for the Android platform: Android.Hardware.Usb. Plain behaviour: the device list holds the devices the host
 // attached (UsbManager.Attach); each device's host-side handler (IUsbDeviceHandler) answers its transfers; permission is
-// always held, and a permission request is answered at once with the permission broadcast, granted.
+// held unless the host attached the device without it: then a permission request waits for the user's answer
+// (UsbManager.Grant), else it is answered at once; the answer is the request's PendingIntent broadcast, granted. An IN
+// request completes on the device's next poll, after Queue has returned, as on Android.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -104,15 +106,25 @@ namespace Android.Hardware.Usb
 
         internal static readonly UsbManager Instance = new UsbManager();
         static readonly Dictionary<string, UsbDevice> devices = new Dictionary<string, UsbDevice>();
+        // Devices not yet permitted, with the PendingIntent of the app's request (null before it asks).
+        static readonly Dictionary<UsbDevice, PendingIntent> unpermitted = new Dictionary<UsbDevice, PendingIntent>();
 
         UsbManager()
         {
         }
 
-        /// <summary>Host hook: plugs a stand-in device in (it joins DeviceList; the attach broadcast is sent).</summary>
-        public static void Attach(UsbDevice device)
+        /// <summary>Host hook: plugs a stand-in device in (it joins DeviceList; the attach broadcast is sent); without
+        /// <paramref name="permitted"/> the app must ask for permission and the user answer it (Grant).</summary>
+        public static void Attach(UsbDevice device, bool permitted = true)
         {
-            lock (devices) devices[device.DeviceName] = device;
+            lock (devices)
+            {
+                devices[device.DeviceName] = device;
+                if (permitted)
+                    unpermitted.Remove(device);
+                else
+                    unpermitted[device] = null;
+            }
             Application.Context.SendBroadcast(new Intent(ActionUsbDeviceAttached).PutExtra(ExtraDevice, device));
         }
 
@@ -131,13 +143,37 @@ namespace Android.Hardware.Usb
             }
         }
 
+        /// <summary>Host hook: the user grants the permission the app asked for; its PendingIntent is broadcast, granted.</summary>
+        public static void Grant(UsbDevice device)
+        {
+            PendingIntent pi;
+            lock (devices)
+            {
+                unpermitted.TryGetValue(device, out pi);
+                unpermitted.Remove(device);
+            }
+            pi?.SendBroadcast(intent =>
+            {
+                intent.PutExtra(ExtraDevice, device);
+                intent.PutExtra(ExtraPermissionGranted, true);
+            });
+        }
+
         public bool HasPermission(UsbDevice device)
         {
-            return true;
+            lock (devices) return !unpermitted.ContainsKey(device);
         }
 
         public void RequestPermission(UsbDevice device, PendingIntent pi)
         {
+            lock (devices)
+            {
+                if (unpermitted.ContainsKey(device))
+                {
+                    unpermitted[device] = pi;
+                    return;
+                }
+            }
             pi.SendBroadcast(intent =>
             {
                 intent.PutExtra(ExtraDevice, device);
@@ -254,30 +290,49 @@ namespace Android.Hardware.Usb
             return connection != null && endpoint != null;
         }
 
-        /// <summary>IN: the device's next bytes are written into the buffer from its position (zeros when it sends none);
-        /// OUT: the buffer's remaining bytes go to the device. The request then completes at once.</summary>
+        /// <summary>IN: returns at once; on the device's next poll (1 ms later) its next bytes are written into the buffer
+        /// from its position (zeros when it sends none) and the request completes. OUT: the buffer's remaining bytes go to
+        /// the device and the request completes at once.</summary>
         public bool Queue(ByteBuffer buffer, int length)
         {
+            UsbDeviceConnection connection = this.connection;
             if (connection == null)
                 return false;
             length = Math.Min(length, buffer.Remaining());
             if (endpoint.Direction == UsbAddressing.In)
             {
-                byte[] data = connection.Handler.Read(endpoint, length) ?? new byte[0];
-                byte[] filled = new byte[length];
-                Array.Copy(data, filled, Math.Min(data.Length, length));
                 int position = buffer.Position();
-                buffer.Put(filled, 0, length);
-                buffer.Position(position);
+                ThreadPool.QueueUserWorkItem(_ =>
+                {
+                    Thread.Sleep(1);
+                    byte[] data = connection.Handler.Read(endpoint, length) ?? new byte[0];
+                    byte[] filled = new byte[length];
+                    Array.Copy(data, filled, Math.Min(data.Length, length));
+                    buffer.Position(position);
+                    buffer.Put(filled, 0, length);
+                    buffer.Position(position);
+                    connection.Complete(this);
+                });
             }
             else
             {
                 byte[] data = new byte[length];
                 buffer.Get(data, 0, length);
                 connection.Handler.Write(endpoint, data);
+                connection.Complete(this);
             }
-            connection.Complete(this);
             return true;
+        }
+
+        /// <summary>A queued request here completes on the device's next poll, so none is left to cancel.</summary>
+        public bool Cancel()
+        {
+            return false;
+        }
+
+        public void Close()
+        {
+            connection = null;
         }
     }
 }
