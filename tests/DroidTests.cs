@@ -54,6 +54,9 @@ namespace Check_In.Tests
                 RFIDManager manager = MainActivity.AppRFIDManager;
                 Assert.True(manager.PrepareRFID());
                 Assert.Equal((0x12, 2), (reader.PowerLevel, reader.PowerState));
+                // After a pause a command reads its own reply (success), not the one before it.
+                await Task.Delay(100);
+                Assert.True(new CMD_AntPortOp.RFID_AntennaPortSetPowerLevel(UsbCommunication.getInstance()).setCmd(0x12));
 
                 Assert.Equal(Tuple.Create(true, "MCT12345"), await manager.RFIDTask(CancellationToken.None));
 

@@ -49,7 +49,8 @@ namespace Check_In.Droid
 
 		public bool setUsbInterface(UsbManager manager, UsbDevice device)
 		{
-			// A null device stops the poll thread, clears the device fields and returns false.
+			// A null device stops the poll thread, closes the connection, clears the device fields
+			// and returns false.
 			if (device != null)
 			{
 				// Any earlier connection is released and closed before a new device is opened.
@@ -122,9 +123,16 @@ namespace Check_In.Droid
 			}
 			else
 			{
-				clearBuffer();
+				// Only an open connection has reads to drain; its interface is released and it is
+				// closed once the poll thread is told to stop.
+				if (mDeviceConnection != null)
+				{
+					clearBuffer();
+				}
 				// stop poll thread
 				stopThread();
+				mDeviceConnection?.ReleaseInterface(mInterface);
+				mDeviceConnection?.Close();
 
 				mDeviceConnection = null;
 				mInterface = null;
@@ -136,7 +144,7 @@ namespace Check_In.Droid
 
 		public void clearBuffer()
 		{
-			// Waits 1.5 s, drains the IN side, empties the request pool, then drains again.
+			// Waits 1.5 s, drains the IN side, closes and empties the request pool, then drains again.
 			sleep(1500);
 			//clear instream buffers
 			getResponse();
@@ -144,6 +152,10 @@ namespace Check_In.Droid
 			//clear inrequestpool buffers
 			lock (mInRequestPool)
 			{
+				foreach (UsbRequest r in mInRequestPool)
+				{
+					r.Close();
+				}
 				mInRequestPool.Clear();
 			}
 			//clear instream buffers
@@ -173,14 +185,27 @@ namespace Check_In.Droid
 
 
 		/// <summary>
-		/// Queues a read on the IN endpoint into the shared 64-byte buffer and returns a copy of
-		/// its remaining bytes.
+		/// Queues a read on the IN endpoint into the shared 64-byte buffer, waits up to 200 ms for
+		/// the poll thread to hand the completed request back, and returns a copy of the buffer's
+		/// remaining bytes; null when no reply came.
 		/// </summary>
 		public byte[] getResponse()
 		{
 			UsbRequest request = getInRequest();
 			mDataBuffer.Clear();
+			// Queue only starts the read; run() clears ClientData once the request has completed.
+			request.ClientData = mDataBuffer;
 			request.Queue(mDataBuffer, DATA_LENGTH);
+			for (int i = 0; i < 20 && request.ClientData != null; i++)
+			{
+				sleep(10);
+			}
+			if (request.ClientData != null)
+			{
+				// A read left queued would take the next reply, so it is cancelled.
+				request.Cancel();
+				return null;
+			}
 			if (mDataBuffer.HasArray)
 			{
 				byte[] resp = new byte[mDataBuffer.Remaining()];
