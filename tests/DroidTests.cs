@@ -70,5 +70,43 @@ namespace Check_In.Tests
                 UsbManager.Detach(reader.Device);
             }
         }
+
+        [Fact]
+        public async Task UsbReaders_PluggedInWithoutPermission_AreBoundAndPoweredUpOnceTheUserGrantsIt()
+        {
+            var reader = new UsbRfidReader { Tag = "MCT12345" };
+            var serial = new UsbSerialReader();
+            UsbManager.Attach(reader.Device, permitted: false);
+            UsbManager.Attach(serial.Device, permitted: false);
+            try
+            {
+                Application.Context.StartActivity(new Intent(Application.Context, typeof(MainActivity)));
+                RFIDManager rfid = MainActivity.AppRFIDManager;
+                SerialManager serialManager = MainActivity.AppSerialManager;
+                Assert.False(rfid.PrepareRFID());
+                Assert.False(serialManager.PrepareRFID());
+                UsbManager.Grant(reader.Device);
+                UsbManager.Grant(serial.Device);
+                Assert.True(rfid.useRFID && serialManager.useSerial);
+                Assert.Equal((0x12, 2, "0A"), (reader.PowerLevel, reader.PowerState, serial.PowerLevel));
+                Assert.Equal(Tuple.Create(true, "MCT12345"), await rfid.RFIDTask(CancellationToken.None));
+
+                // Plugged in again while the app runs: not usable until the user grants permission again.
+                UsbManager.Detach(reader.Device);
+                UsbManager.Detach(serial.Device);
+                UsbManager.Attach(reader.Device, permitted: false);
+                UsbManager.Attach(serial.Device, permitted: false);
+                Assert.False(rfid.useRFID || serialManager.useSerial);
+                UsbManager.Grant(reader.Device);
+                UsbManager.Grant(serial.Device);
+                Assert.True(rfid.useRFID && serialManager.useSerial);
+                Assert.Equal(Tuple.Create(true, "MCT12345"), await rfid.RFIDTask(CancellationToken.None));
+            }
+            finally
+            {
+                UsbManager.Detach(reader.Device);
+                UsbManager.Detach(serial.Device);
+            }
+        }
     }
 }

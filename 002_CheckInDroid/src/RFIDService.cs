@@ -41,8 +41,7 @@ namespace Check_In.Droid
         private class RFIDReceiver : BroadcastReceiver
         {
             /// <summary>
-            /// Handles attach, detach and permission broadcasts. The receiver is only registered
-            /// for the permission action when no reader was present at setup.
+            /// Handles attach, detach and permission broadcasts.
             /// </summary>
             public override void OnReceive(Context context, Intent intent)
             {
@@ -62,12 +61,13 @@ namespace Check_In.Droid
                         else
                         {
                             // Re-registers from scratch so the new receiver and permission intent
-                            // refer to the device that just appeared.
+                            // refer to the device that just appeared; the reader is usable only once
+                            // the permission broadcast has bound it.
                             Application.Context.UnregisterReceiver(usbReciever);
                             MainActivity.AppRFIDManager.PreparePermission();
                             MainActivity.AppRFIDManager.RegisterPermission();
                             _initRFID = true;
-                            _useRFID = true;
+                            _useRFID = false;
                             return;
                         }
                     }
@@ -229,6 +229,7 @@ namespace Check_In.Droid
                 IntentFilter filter = new IntentFilter();
                 filter.AddAction(UsbManager.ActionUsbDeviceAttached);
                 filter.AddAction(UsbManager.ActionUsbDeviceDetached);
+                filter.AddAction(ACTION_USB_PERMISSION);
 
                 if (Build.VERSION.SdkInt >= BuildVersionCodes.Tiramisu)
                 {

@@ -60,9 +60,9 @@ namespace Check_In.Droid
                             MainActivity.AppSerialManager.RegisterPermission();
                             // Setting _initSerial makes the next PrepareSerial or
                             // RegisterPermission call check permission again instead of taking the
-                            // fast path.
+                            // fast path; the reader is usable only once permission is granted.
                             _initSerial = true;
-                            _useSerial = true;
+                            _useSerial = false;
                         }
                     }
                 }
@@ -260,6 +260,7 @@ namespace Check_In.Droid
                     var filterPermission = new IntentFilter();
                     filterPermission.AddAction(UsbManager.ActionUsbDeviceAttached);
                     filterPermission.AddAction(UsbManager.ActionUsbDeviceDetached);
+                    filterPermission.AddAction(ACTION_USB_PERMISSION);
 
                 // From API 33 a runtime-registered receiver must be given a flag on registration,
                 // so the three-argument overload is used there.
