@@ -59,6 +59,9 @@ namespace Check_In.Tests
                 Assert.True(new CMD_AntPortOp.RFID_AntennaPortSetPowerLevel(UsbCommunication.getInstance()).setCmd(0x12));
 
                 Assert.Equal(Tuple.Create(true, "MCT12345"), await manager.RFIDTask(CancellationToken.None));
+                // "0" then a line feed is 30 0A: the zero pair across the two bytes stays.
+                reader.Tag = "MCT10\n";
+                Assert.Equal(Tuple.Create(true, "MCT10\n"), await manager.RFIDTask(CancellationToken.None));
 
                 reader.Tag = null;
                 var cancelled = new CancellationTokenSource();

@@ -372,9 +372,8 @@ namespace Check_In.Droid
                 throw new ArgumentException("hexString must have an even length",
                                             "hexString");
 
-            // Every "00" substring is removed, even one that spans two bytes, so the output can
-            // come out shifted. The even-length check above runs before this removal.
-            hexString = hexString.Replace("00", "");
+            // Zero bytes are removed, pair by pair, so a "00" across two bytes stays.
+            hexString = string.Concat(Enumerable.Range(0, hexString.Length / 2).Select(i => hexString.Substring(i * 2, 2)).Where(pair => pair != "00"));
 
             byte[] data = new byte[hexString.Length / 2];
             for (int i = 0; i < data.Length; i++)
