@@ -208,7 +208,7 @@ namespace Check_In.Droid
 			/// Parameter order is mask, three frequency bytes, rssi, then the padding bytes.
 			/// Returns true without checking status.
 			/// </summary>
-			private bool setCmd(Mask mask, int freq,
+			public bool setCmd(Mask mask, int freq,
 					byte rssi, byte []padding)
 			{
 				mParam.Add(mask.getMask());

@@ -26,6 +26,7 @@ namespace Check_In.Droid
         private static UsbSerialPort selectedPort;
         private static bool _pauseSerial=false;
         private static string tmpData = "";
+        private static readonly object tmpDataLock = new object();
         private static bool _initSerial = false;
         private static SerialReceiver serialReceiver;
         class SerialReceiver : BroadcastReceiver
@@ -358,15 +359,15 @@ namespace Check_In.Droid
                 }
                 // The buffer is reset before each query so a reply is judged only on bytes that
                 // arrive within the 100 ms wait after that query.
-                tmpData = "";
+                lock (tmpDataLock) tmpData = "";
                 string query = "Q" + '\r';
 
 
                 WriteData(Encoding.ASCII.GetBytes(query));
                 // The reply comes in on the I/O manager's DataReceived callback, so this fixed
                 // pause is the only window in which tmpData can fill before it is parsed.
-                System.Threading.Thread.Sleep(100);
-                tmpData = CleanRawData(tmpData);
+                await System.Threading.Tasks.Task.Delay(100);
+                lock (tmpDataLock) tmpData = CleanRawData(tmpData);
                 _message = tmpData;
                 if (_message.Trim() != "")
                 {
@@ -385,8 +386,8 @@ namespace Check_In.Droid
         private void UpdateReceivedData(byte[] data)
         {
             // Runs on the I/O manager's callback and appends to the same static buffer the polling
-            // loop reads and resets, with no lock between them.
-            tmpData += Encoding.GetEncoding("UTF-8").GetString(data);
+            // loop reads and resets, under the same lock.
+            lock (tmpDataLock) tmpData += Encoding.GetEncoding("UTF-8").GetString(data);
         }
         private static void WriteData(byte[] data)
         {
