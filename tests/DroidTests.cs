@@ -54,8 +54,14 @@ namespace Check_In.Tests
                 RFIDManager manager = MainActivity.AppRFIDManager;
                 Assert.True(manager.PrepareRFID());
                 Assert.Equal((0x12, 2), (reader.PowerLevel, reader.PowerState));
+                // After a pause a command reads its own reply (success), not the one before it.
+                await Task.Delay(100);
+                Assert.True(new CMD_AntPortOp.RFID_AntennaPortSetPowerLevel(UsbCommunication.getInstance()).setCmd(0x12));
 
                 Assert.Equal(Tuple.Create(true, "MCT12345"), await manager.RFIDTask(CancellationToken.None));
+                // "0" then a line feed is 30 0A: the zero pair across the two bytes stays.
+                reader.Tag = "MCT10\n";
+                Assert.Equal(Tuple.Create(true, "MCT10\n"), await manager.RFIDTask(CancellationToken.None));
 
                 reader.Tag = null;
                 var cancelled = new CancellationTokenSource();
@@ -65,6 +71,44 @@ namespace Check_In.Tests
             finally
             {
                 UsbManager.Detach(reader.Device);
+            }
+        }
+
+        [Fact]
+        public async Task UsbReaders_PluggedInWithoutPermission_AreBoundAndPoweredUpOnceTheUserGrantsIt()
+        {
+            var reader = new UsbRfidReader { Tag = "MCT12345" };
+            var serial = new UsbSerialReader();
+            UsbManager.Attach(reader.Device, permitted: false);
+            UsbManager.Attach(serial.Device, permitted: false);
+            try
+            {
+                Application.Context.StartActivity(new Intent(Application.Context, typeof(MainActivity)));
+                RFIDManager rfid = MainActivity.AppRFIDManager;
+                SerialManager serialManager = MainActivity.AppSerialManager;
+                Assert.False(rfid.PrepareRFID());
+                Assert.False(serialManager.PrepareRFID());
+                UsbManager.Grant(reader.Device);
+                UsbManager.Grant(serial.Device);
+                Assert.True(rfid.useRFID && serialManager.useSerial);
+                Assert.Equal((0x12, 2, "0A"), (reader.PowerLevel, reader.PowerState, serial.PowerLevel));
+                Assert.Equal(Tuple.Create(true, "MCT12345"), await rfid.RFIDTask(CancellationToken.None));
+
+                // Plugged in again while the app runs: not usable until the user grants permission again.
+                UsbManager.Detach(reader.Device);
+                UsbManager.Detach(serial.Device);
+                UsbManager.Attach(reader.Device, permitted: false);
+                UsbManager.Attach(serial.Device, permitted: false);
+                Assert.False(rfid.useRFID || serialManager.useSerial);
+                UsbManager.Grant(reader.Device);
+                UsbManager.Grant(serial.Device);
+                Assert.True(rfid.useRFID && serialManager.useSerial);
+                Assert.Equal(Tuple.Create(true, "MCT12345"), await rfid.RFIDTask(CancellationToken.None));
+            }
+            finally
+            {
+                UsbManager.Detach(reader.Device);
+                UsbManager.Detach(serial.Device);
             }
         }
     }
