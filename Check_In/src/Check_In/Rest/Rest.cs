@@ -1,4 +1,4 @@
-// dbRepository.7.cs names this namespace; nothing in it is used.
+// dbRepository.SessionData.cs names this namespace; nothing in it is used.
 namespace Check_In.Rest
 {
 }
