@@ -10,7 +10,7 @@ using Xamarin.Forms;
 namespace Check_In
 {
 	using CIService.CheckInService;
-	using DRAVOFEN = CIService.CheckInService;
+	using CheckInService = CIService.CheckInService;
 
 	public partial class dbRepository
 	{
@@ -132,7 +132,7 @@ namespace Check_In
 		/// </summary>
 		public async Task<bool> DownloadEvent(string vSN, string vDID)
 		{
-			DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+			CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 
 			try
 			{
@@ -383,7 +383,7 @@ namespace Check_In
 		/// </summary>
 		public async Task SyncAllSessions(string vMEID)
 		{
-			DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+			CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 
 			GetEventRequest gE = new GetEventRequest();
 			gE.GetEventRequestBody = new GetEventRequestBody();
@@ -414,7 +414,7 @@ namespace Check_In
 		/// </summary>
 		public async Task<bool> SendDeny(string BadgeID, string SessionID, string Scanned)
 		{
-			DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+			CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 
 			GetEventRequest gE = new GetEventRequest();
 			gE.GetEventRequestBody = new GetEventRequestBody();
@@ -455,7 +455,7 @@ namespace Check_In
 
 			if (vNACC.InternetExist())
 			{
-				DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+				CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 
 				GetEventRequest gE = new GetEventRequest();
 				gE.GetEventRequestBody = new GetEventRequestBody();
@@ -578,7 +578,7 @@ namespace Check_In
 			Task.Run(async () =>
 			{
 				await Task.Delay(10 * 1000);
-				DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+				CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 
 					GetEventRequest gE = new GetEventRequest();
 				gE.GetEventRequestBody = new GetEventRequestBody();
@@ -602,7 +602,7 @@ namespace Check_In
 					// back empty.
 					if (!dStop)
 					{
-						DRAVOFEN.GetAllAttendeesResponse respAW = await ws.GetAllAttendeesAsync(gAR);
+						CheckInService.GetAllAttendeesResponse respAW = await ws.GetAllAttendeesAsync(gAR);
 						if (respAW.GetAllAttendeesResult.Count() > 0)
 						{
 							// Only attendees of this master event with badge type "Exhibit Hall"
@@ -649,7 +649,7 @@ namespace Check_In
 			Task.Run(async () =>
 			{
 				await Task.Delay(10 * 1000);
-				DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+				CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 
 				GetEventRequest gE = new GetEventRequest();
 				gE.GetEventRequestBody = new GetEventRequestBody();
@@ -664,7 +664,7 @@ namespace Check_In
 					gBR.GetMastBadgeMapsByEventRequestBody.SerialNumber = await SettingsService.Get<string>("SerialNumber");
 					gBR.GetMastBadgeMapsByEventRequestBody.EventId = vMEID;
 
-					DRAVOFEN.GetMastBadgeMapsByEventResponse respBW = await ws.GetMastBadgeMapsByEventAsync(gBR);
+					CheckInService.GetMastBadgeMapsByEventResponse respBW = await ws.GetMastBadgeMapsByEventAsync(gBR);
 					foreach (CIService.CheckInService.BadgeMapNew b in respBW.GetMastBadgeMapsByEventResult.Where(v=>v.MasterEventID == vMEID))
 					{
 						await AddNewBadgeMapAsync((BadgeMapNew)b);
@@ -689,14 +689,14 @@ namespace Check_In
 		public async Task<Attendee> SyncSingleAttendees(string vMEID, string vBadgeId)
 		{
 				Attendee a = null;
-				DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+				CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 
 					GetAttendeeRequest gAR = new GetAttendeeRequest();
 					gAR.GetAttendeeRequestBody = new GetAttendeeRequestBody();
 					gAR.GetAttendeeRequestBody.SerialNumber = await SettingsService.Get<string>("SerialNumber");
 					gAR.GetAttendeeRequestBody.BadgeId = vBadgeId;
 
-					DRAVOFEN.GetAttendeeResponse respAW = await ws.GetAttendeeAsync(gAR);
+					CheckInService.GetAttendeeResponse respAW = await ws.GetAttendeeAsync(gAR);
 					a = (Attendee)respAW.GetAttendeeResult;
 					await AddNewAttendeeAsync(a);
 				return a;
@@ -710,7 +710,7 @@ namespace Check_In
 		{
 			await conn.UpdateAsync(attendee);
 
-			DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+			CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 
 				UpdateAttendeeRequest gR = new UpdateAttendeeRequest();
 				gR.UpdateAttendeeRequestBody = new UpdateAttendeeRequestBody();
@@ -731,7 +731,7 @@ namespace Check_In
 		{
 			try
 			{
-                DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+                CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 
 				GetMasterEventByIdRequest get = new GetMasterEventByIdRequest();
 				get.GetMasterEventByIdRequestBody = new GetMasterEventByIdRequestBody();
@@ -810,7 +810,7 @@ namespace Check_In
 		{
 			try
 			{
-                DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+                CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 
 					GetMasterEventByIdRequest get = new GetMasterEventByIdRequest();
 				get.GetMasterEventByIdRequestBody = new GetMasterEventByIdRequestBody();
@@ -896,7 +896,7 @@ namespace Check_In
 		public async Task<bool> GetUnpostedCheckIns(string vMEID)
 		{
 			NetworkInterfaceAccess vNACC = new NetworkInterfaceAccess();
-			DRAVOFEN.CheckInServiceSoapClient ws = new DRAVOFEN.CheckInServiceSoapClient();
+			CheckInService.CheckInServiceSoapClient ws = new CheckInService.CheckInServiceSoapClient();
 			try
 			{
 				if (internetExists)
@@ -904,7 +904,7 @@ namespace Check_In
 					if (GetUnpostedCount(vMEID) > 0)
 					{
 
-					 List<DRAVOFEN.Attendee> gIAttendees = new List<DRAVOFEN.Attendee>();
+					 List<CheckInService.Attendee> gIAttendees = new List<CheckInService.Attendee>();
 
 
 					 GetMasterEventByIdRequest get = new GetMasterEventByIdRequest();
@@ -912,7 +912,7 @@ namespace Check_In
 					 get.GetMasterEventByIdRequestBody.SerialNumber = await SettingsService.Get<string>("SerialNumber");
 					 get.GetMasterEventByIdRequestBody.EventId = vMEID;
 
-					 DRAVOFEN.GetMasterEventByIdResponse gResp = await ws.GetMasterEventByIdAsync(get);
+					 CheckInService.GetMasterEventByIdResponse gResp = await ws.GetMasterEventByIdAsync(get);
 
 					 // All unposted attendees of the event are sent. Unlike GetUnpostedCount, this
 					 // does not filter on check-in time.
@@ -968,7 +968,7 @@ namespace Check_In
 							 vAttendee.CarLeaderID = Guid.Empty.ToString();
 						 }
 
-						 gIAttendees.Add((DRAVOFEN.Attendee)vAttendee);
+						 gIAttendees.Add((CheckInService.Attendee)vAttendee);
 					 }
 
 						// All attendees go in one batch call. A failure sends nothing and leaves
