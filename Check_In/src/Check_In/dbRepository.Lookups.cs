@@ -34,8 +34,7 @@ namespace Check_In {
 
         public async System.Threading.Tasks.Task<Registered> getRegister(string ID) {
             var gID = new Guid(ID);
-            var exists = await conn.FindAsync<Registered>(x => x.ID == gID);
-            return exists;
+            return await conn.FindAsync<Registered>(x => x.ID == gID);
         }
 
         public async System.Threading.Tasks.Task<Scans> GetScans(string vCLID, string vSessionID) {

@@ -36,14 +36,14 @@ namespace Check_In
                 //The RFID Scanner may not have been set, and the CLID we display is the AttendeeID
                 try
                 {
-                    var attendees = await conn.Table<Attendee>().Where(x => x.ID == vScan.CLID && x.MasterEventID == vtmpMEID).FirstAsync();
-                    if (attendees != null)
+                    var attendee = await conn.Table<Attendee>().Where(x => x.ID == vScan.CLID && x.MasterEventID == vtmpMEID).FirstAsync();
+                    if (attendee != null)
                     {
                         var newreg = new Registered();
                         newreg.AttendeeID = vScan.AttendeeID;
                         newreg.CLID = vScan.CLID;
-                        newreg.FName = attendees.FirstName;
-                        newreg.LName = attendees.LastName;
+                        newreg.FName = attendee.FirstName;
+                        newreg.LName = attendee.LastName;
                         newreg.posted = true;
                         newreg.scanned = true;
                         newreg.SessionID = vScan.SessionID;

@@ -132,8 +132,7 @@ namespace Check_In
         public async Task<Scans> getAttendeeLastScan(string ID)
         {
 			Guid gID = new Guid(ID);
-			var results = await conn.FindAsync<Scans>((x) => x.ID == gID); 
-			return results;
+			return await conn.FindAsync<Scans>((x) => x.ID == gID); 
 		}
 
 		public async Task<List<Scans>> CheckforDuplicates(string vBCode,string vMEID)
@@ -141,8 +140,7 @@ namespace Check_In
 			Guid vID = Guid.Parse(vMEID);
 			// Matches on badge code and MEID across all sessions, with deleted and denied scans
 			// included.
-			var results = await conn.Table<Scans>().Where(v => v.CLID == vBCode && v.MEID == vID).ToListAsync();
-			return results;
+			return await conn.Table<Scans>().Where(v => v.CLID == vBCode && v.MEID == vID).ToListAsync();
 		}
 
         #endregion

@@ -109,7 +109,7 @@ namespace Check_In
                 
 
             }
-        }//finished
+        }
 
         public async Task<List<Location>> LoadLocations(string vEventID)
         {
@@ -157,7 +157,6 @@ namespace Check_In
                     {
                         if (!dStop)//probably overkill
                         {
-                            var foo = vRegistrations.Where(row => row.MEID.ToString() == vEventID).Count();
                             connS.InsertAll(vRegistrations.Where(row => row.MEID.ToString() == vEventID), "OR IGNORE", true);
                         }
                     }

@@ -47,15 +47,14 @@ namespace Check_In
         public async Task<List<AttendeeDetail>> RetrieveAttendee(string vEventID, string vAttendeeID)
         {
             Guid vSEID = new Guid(vEventID);  // this is a mobility guid equivalent or CLIDs
-            // The SessionID cast lets it be compared against the parsed event GUID. A malformed
-            // vEventID throws before the query runs.
-            List<Registered> list2 = await this.conn.Table<Registered>().Where(v => v.CLID == vAttendeeID).Where(v => (Guid)v.SessionID == vSEID).ToListAsync();
-            List<AttendeeDetail> ztmpAttendeeDetail = new List<AttendeeDetail>();
+            // A malformed vEventID throws before the query runs.
+            List<Registered> registrations = await this.conn.Table<Registered>().Where(v => v.CLID == vAttendeeID).Where(v => v.SessionID == vSEID).ToListAsync();
+            List<AttendeeDetail> attendeeDetails = new List<AttendeeDetail>();
             // Each Registered row maps to one AttendeeDetail, and a missing ScanTime becomes
             // DateTime.MinValue. With no rows, an empty list is returned, never null.
-            if (list2 != null)
+            if (registrations != null)
             {
-                foreach (Registered Registered in list2)
+                foreach (Registered Registered in registrations)
                 {
                     AttendeeDetail item = new AttendeeDetail
                     {
@@ -68,10 +67,10 @@ namespace Check_In
                         Company = Registered.Company,
                         ScanTime = Registered.ScanTime.GetValueOrDefault()
                     };
-                    ztmpAttendeeDetail.Add(item);
+                    attendeeDetails.Add(item);
                 }
             }
-            return ztmpAttendeeDetail;
+            return attendeeDetails;
         }
 
 
@@ -393,7 +392,7 @@ namespace Check_In
         /// </summary>
         public async Task<Guid> ValidateAccess(string vAttendeeID, string vSessionID, string vNow)
         {
-            Guid ztmpBadgeTypeID;
+            Guid tmpRegisteredID;
             DateTime tmpDate;
 
             Guid tmpID = new System.Guid(vSessionID);
@@ -444,11 +443,11 @@ namespace Check_In
                     }
                 }
 
-                ztmpBadgeTypeID = tmpRegistered.ID;
+                tmpRegisteredID = tmpRegistered.ID;
 
-                Registered tmpMBTMEID = await conn.Table<Registered>().Where(r => r.ID == ztmpBadgeTypeID).FirstOrDefaultAsync();
+                Registered tmpStoredRegistered = await conn.Table<Registered>().Where(r => r.ID == tmpRegisteredID).FirstOrDefaultAsync();
 
-                if (tmpMBTMEID == null)
+                if (tmpStoredRegistered == null)
                 {
                     return Guid.Empty;
                 }
@@ -475,14 +474,14 @@ namespace Check_In
             // GUID. Neither failure is caught here.
             EventSetting e = await conn.Table<EventSetting>().Where(s => s.Id == id).FirstAsync();
 
-            string foo = e.ConferenceTimeFrom;
+            string timeText = e.ConferenceTimeFrom;
 
             DateTime t;
 
             
-            if (!string.IsNullOrEmpty(foo))
+            if (!string.IsNullOrEmpty(timeText))
             {
-                if (DateTime.TryParse(foo, out t))
+                if (DateTime.TryParse(timeText, out t))
                 {
                     // The date is rebuilt from whole hours, minutes and seconds, which drops any
                     // fraction. For example, 09:30:15.250 becomes 09:30:15.000.
@@ -494,11 +493,11 @@ namespace Check_In
 
                     n = n.AddSeconds(t.Second);
 
-                    foo = e.ConferenceTimeTo;
+                    timeText = e.ConferenceTimeTo;
 
-                    if (!string.IsNullOrEmpty(foo))
+                    if (!string.IsNullOrEmpty(timeText))
                     {
-                        if (DateTime.TryParse(foo, out t))
+                        if (DateTime.TryParse(timeText, out t))
                         {
                             f = new DateTime(t.Year, t.Month, t.Day, 0, 0, 0, 0);
 

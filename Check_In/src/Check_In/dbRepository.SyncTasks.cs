@@ -164,8 +164,7 @@ namespace Check_In
             Guid gMEID = new Guid(vMEID);
             try
             {
-                var gAttendees = await conn.Table<Attendee>().Where((Attendee v) => v.MasterEventID == gMEID).ToListAsync();
-                this.gAttendees = gAttendees;
+                this.gAttendees = await conn.Table<Attendee>().Where((Attendee v) => v.MasterEventID == gMEID).ToListAsync();
                 // Sorted by last name, then first name.
                 this.gAttendees = this.gAttendees.OrderBy(i => i.LastName).ThenBy(i => i.FirstName).ToList();
                 StatusMessage = string.Format("{0} record(s) returned.", this.gAttendees.Count);

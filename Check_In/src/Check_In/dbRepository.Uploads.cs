@@ -104,10 +104,7 @@ namespace Check_In
             {
                 // Counts only rows with BStatus 1 for this badge code, across all events; a query
                 // failure reaches the caller rather than reading as an unused badge.
-                var thisList = await conn.Table<BadgeMap>().Where(v => v.BadgeID == BCode && v.BStatus == 1 ).CountAsync();
-
-
-                return thisList;
+                return await conn.Table<BadgeMap>().Where(v => v.BadgeID == BCode && v.BStatus == 1 ).CountAsync();
             }
             catch (Exception e)
             {

@@ -290,12 +290,9 @@ namespace Check_In
 		/// </summary>
 		public async Task<string> GetMasterEventID(string vSEventID)
 		{
-			string vMEID = "";
-
 			Guid gSEventID = new Guid(vSEventID);
 			SEvent sEvent = await conn.Table<SEvent>().Where(v => v.ID == gSEventID).FirstAsync();
-			vMEID = sEvent.MasterEventID;
-			return vMEID;
+			return sEvent.MasterEventID;
 		}
 
 		/// <summary>
@@ -341,7 +338,7 @@ namespace Check_In
 					registered.ID = Guid.NewGuid();
 					registered.AttendeeID = vScan.BadgeID;
 					registered.BadgeID = vScan.BadgeID;
-					registered.ScanType = (int)vScan.ScanType;
+					registered.ScanType = vScan.ScanType;
 					registered.SessionID = vScan.SessionID;
 					registered.Scanned = vScan.Scanned;
 					registered.LastScanned = vScan.Scanned;
@@ -715,7 +712,6 @@ namespace Check_In
 				UpdateAttendeeRequest gR = new UpdateAttendeeRequest();
 				gR.UpdateAttendeeRequestBody = new UpdateAttendeeRequestBody();
 				gR.UpdateAttendeeRequestBody.SerialNumber = await SettingsService.Get<string>("SerialNumber");
-				gR.UpdateAttendeeRequestBody.attendee = new CIService.CheckInService.Attendee();
 				gR.UpdateAttendeeRequestBody.attendee = (CIService.CheckInService.Attendee)attendee;
 
 				UpdateAttendeeResponse resp = await ws.UpdateAttendeeAsync(gR);
@@ -743,7 +739,7 @@ namespace Check_In
 				// The badge type is overwritten, and the master event is replaced by the server's
 				// copy so its ID matches the service's record.
 				vAttendee.BadgeType = "Manual Add";
-				vAttendee.MasterEvent = (CIService.CheckInService.Event)gResp.GetMasterEventByIdResult;
+				vAttendee.MasterEvent = gResp.GetMasterEventByIdResult;
 				vAttendee.MasterEventID = vAttendee.MasterEvent.ID;
 				Guid cl = Guid.Empty;
 				// A care leader lookup is tried when CLID is set or a care leader user name is
@@ -821,7 +817,7 @@ namespace Check_In
 
 				vAttendee.BadgeType = "Manual Add";
 				vAttendee.IsDeleted = true;
-				vAttendee.MasterEvent = (CIService.CheckInService.Event)gResp.GetMasterEventByIdResult;
+				vAttendee.MasterEvent = gResp.GetMasterEventByIdResult;
 				vAttendee.MasterEventID = vAttendee.MasterEvent.ID;
 				Guid cl = Guid.Empty;
 				if ((vAttendee.CLID.ToString() != null && vAttendee.CLID != cl) || !String.IsNullOrWhiteSpace(vAttendee.CareLeaderUN))
@@ -921,7 +917,7 @@ namespace Check_In
 					 {
 
 						 vAttendee.BadgeType = "Manual Add";
-						 vAttendee.MasterEvent = (CIService.CheckInService.Event)gResp.GetMasterEventByIdResult;
+						 vAttendee.MasterEvent = gResp.GetMasterEventByIdResult;
 						 vAttendee.MasterEventID = vAttendee.MasterEvent.ID;
 
 						 Guid cl = Guid.Empty;
@@ -989,7 +985,7 @@ namespace Check_In
 							await conn.Table<Attendee>().Where(v => v.ID == a.ID).DeleteAsync();
 							await conn.InsertOrReplaceAsync(a);
 
-							await AddNewAttendeeAsync((Attendee)a);
+							await AddNewAttendeeAsync(a);
 
 						}
 					}

@@ -113,7 +113,6 @@ namespace Check_In.Data
                 }
                 else if (e.Error == null)
                 {
-                    EventManager em = new EventManager();
                         attendees = new List<Attendee>();
 
                         // A result with no attendee elements yields an empty list, not an error.
@@ -173,7 +172,6 @@ namespace Check_In.Data
                 }
                 else if (e.Error == null)
                 {
-                    EventManager em = new EventManager();
                     attendees = new List<Attendee>();
 
                     foreach (XElement elm in e.Result.Elements("attendee"))

@@ -271,10 +271,9 @@ namespace Check_In.Data
                     var evts = response.Elements("tblMasterEvent");
                     foreach (var eve in evts)
                     {
-                        // evOut is never used; every field is written to the single vEvent. With
-                        // several tblMasterEvent rows, the last one wins. With none, an empty
-                        // Event is returned instead of null.
-                        var evOut = new Event();
+                        // Every field is written to the single vEvent. With several tblMasterEvent
+                        // rows, the last one wins. With none, an empty Event is returned instead of
+                        // null.
                         vEvent.EndDate = Convert.ToDateTime(eve.Element("EndDate").Value);
                         vEvent.EventName = eve.Element("Name").Value;  
                         vEvent.EventType =   Convert.ToInt32(eve.Element("EventType").Value);
