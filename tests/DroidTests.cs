@@ -87,7 +87,7 @@ namespace Check_In.Tests
                 RFIDManager rfid = MainActivity.AppRFIDManager;
                 SerialManager serialManager = MainActivity.AppSerialManager;
                 Assert.False(rfid.PrepareRFID());
-                Assert.False(serialManager.PrepareRFID());
+                Assert.False(serialManager.PrepareSerial());
                 UsbManager.Grant(reader.Device);
                 UsbManager.Grant(serial.Device);
                 Assert.True(rfid.useRFID && serialManager.useSerial);

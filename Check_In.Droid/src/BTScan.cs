@@ -187,7 +187,7 @@ namespace Check_In.Droid
             }
             else if (ListBT.Serial)
             {
-                if (MainActivity.AppSerialManager.PrepareRFID())
+                if (MainActivity.AppSerialManager.PrepareSerial())
                 {
                     Serial = true;
                     RFIDStop = false;
@@ -1580,7 +1580,7 @@ namespace Check_In.Droid
                             {
                                 var rfidTask = await Task.Run(() =>
                                 {
-                                    return MainActivity.AppSerialManager.RFIDTask(token);
+                                    return MainActivity.AppSerialManager.SerialTask(token);
                                 });
 
                                 if (rfidTask.Item1)

@@ -5,8 +5,7 @@ using System.Threading;
 namespace Check_In.Data
 {
     /// <summary>
-    /// Serial counterpart of RFIDManager with the same member names, so callers can drive either
-    /// reader the same way.
+    /// Serial counterpart of RFIDManager, so callers can drive either reader the same way.
     /// </summary>
     public class SerialManager
     {
@@ -44,10 +43,9 @@ namespace Check_In.Data
         }
 
         /// <summary>
-        /// Despite the name, this prepares the serial reader, synchronously and without blocking on
-        /// a task.
+        /// Prepares the serial reader, synchronously and without blocking on a task.
         /// </summary>
-        public bool PrepareRFID()
+        public bool PrepareSerial()
         {
             return serialService.PrepareSerial();
         }
@@ -65,12 +63,12 @@ namespace Check_In.Data
         /// <summary>
         /// Forwards to SerialTask; the token is passed through unchanged.
         /// </summary>
-        public async Task<Tuple<bool, string>> RFIDTask(CancellationToken token)
+        public async Task<Tuple<bool, string>> SerialTask(CancellationToken token)
         {
             return await serialService.SerialTask(token);
         }
 
-        public void StopRFID()
+        public void StopSerial()
         {
             // StopSerial is skipped unless the service reports useSerial.
             if (useSerial)
