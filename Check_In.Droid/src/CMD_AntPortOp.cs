@@ -129,7 +129,7 @@ namespace Check_In.Droid
 		{
 			public RFID_AntennaPortSetPowerLevel(UsbCommunication usbComm):base(usbComm)
 			{
-				mCmdHead = new CmdHead((byte)0xC0);
+				mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_AntennaPortSetPowerLevel);
 			}
 
 			/// <summary>
@@ -154,7 +154,7 @@ namespace Check_In.Droid
 
 			public RFID_AntennaPortGetPowerLevel(UsbCommunication usbComm):base(usbComm)
 			{
-				mCmdHead = new CmdHead((byte)0xC2);
+				mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_AntennaPortGetPowerLevel);
 			}
 
 			public bool setCmd()
@@ -201,7 +201,7 @@ namespace Check_In.Droid
 		{
 			public RFID_AntennaPortSetFrequency(UsbCommunication usbComm):base(usbComm)
 			{
-				mCmdHead = new CmdHead((byte)0x41);
+				mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_AntennaPortSetFrequency);
 			}
 
 			/// <summary>
@@ -253,7 +253,7 @@ namespace Check_In.Droid
 		{
 			public RFID_AntennaPortSetOperation(UsbCommunication usbComm):base(usbComm)
 			{
-				mCmdHead = new CmdHead((byte)0xE4);
+				mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_AntennaPortSetOperation);
 			}
 
 			/// <summary>
@@ -283,7 +283,7 @@ namespace Check_In.Droid
 		{
 			public RFID_AntennaPortCtrlPowerState(UsbCommunication usbComm):base(usbComm)
 			{
-				mCmdHead = new CmdHead((byte)0x18);
+				mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_AntennaPortCtrlPowerState);
 			}
 
 			/// <summary>
@@ -310,7 +310,7 @@ namespace Check_In.Droid
 		{
 			public RFID_AntennaPortTransmitPattern(UsbCommunication usbComm):base(usbComm)
 			{
-				mCmdHead = new CmdHead((byte)0xE6);
+				mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_AntennaPortTransmitPattern);
 			}
 
 			public bool setCmd(int dwellTime)
@@ -348,7 +348,7 @@ namespace Check_In.Droid
 		{
 			public RFID_AntennaPortTransmitPulse(UsbCommunication usbComm):base(usbComm)
 			{
-				mCmdHead = new CmdHead((byte)0xEA);
+				mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_AntennaPortTransmitPulse);
 			}
 
 			public bool setCmd(int dwellTime)

@@ -40,7 +40,7 @@ namespace Check_In.Droid
         {
             public RFID_18K6CTagInventory(UsbCommunication usbComm) : base(usbComm)
             {
-                mCmdHead = new CmdHead((byte)0x31);
+                mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_18K6CTagInventory);
             }
 
             public bool setCmd(CMD_Iso18k6cTagAccess.Action action)

@@ -51,7 +51,7 @@ namespace Check_In.Droid
         {
             public RFID_RadioSetRegion(UsbCommunication usbComm):base(usbComm)
             {
-                mCmdHead = new CmdHead((byte)0xA8);
+                mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_RadioSetRegion);
             }
 
             public bool setCmd(CMD_ModConf.Region region)
@@ -80,7 +80,7 @@ namespace Check_In.Droid
         {
             public RFID_RadioGetRegion(UsbCommunication usbComm):base(usbComm)
             {
-                mCmdHead = new CmdHead((byte)0xAA);
+                mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_RadioGetRegion);
             }
 
             public bool setCmd()

@@ -56,7 +56,7 @@ namespace Check_In.Droid
         {
 		    public RFID_PowerEnterPowerState(UsbCommunication usbComm):base(usbComm)
             {
-                mCmdHead = new CmdHead((byte)0x02);
+                mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_PowerEnterPowerState);
             }
 
             /// <summary>
@@ -99,7 +99,7 @@ namespace Check_In.Droid
         {
 		    public RFID_PowerSetIdleTime(UsbCommunication usbComm):base(usbComm)
             {
-                mCmdHead = new CmdHead(0x04);
+                mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_PowerSetIdleTime);
             }
 
             /// <summary>
@@ -130,7 +130,7 @@ namespace Check_In.Droid
 
             public RFID_PowerGetIdleTime(UsbCommunication usbComm):base(usbComm)
             {
-                mCmdHead = new CmdHead(0x06);
+                mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_PowerGetIdleTime);
             }
 
             /// <summary>

@@ -9,7 +9,7 @@ namespace Check_In.Droid
     {
         public RFID_MacGetModuleID(UsbCommunication usbComm):base(usbComm)
         {
-            mCmdHead = new CmdHead((byte)0x10);
+            mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_MacGetModuleID);
         }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace Check_In.Droid
     {
         public RFID_MacGetDebugValue(UsbCommunication usbComm):base(usbComm)
         {
-            mCmdHead = new CmdHead((byte)0xA2);
+            mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_MacGetDebugValue);
         }
 
         public bool setCmd()
@@ -61,7 +61,7 @@ namespace Check_In.Droid
     {
         public RFID_MacBypassWriteRegister(UsbCommunication usbComm):base(usbComm)
         {
-            mCmdHead = new CmdHead((byte)0x1A);
+            mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_MacBypassWriteRegister);
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace Check_In.Droid
     {
         public RFID_MacBypassReadRegister(UsbCommunication usbComm):base(usbComm)
         {
-            mCmdHead = new CmdHead((byte)0x1C);
+            mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_MacBypassReadRegister);
         }
 
         public bool setCmd(byte regAddress)
@@ -121,7 +121,7 @@ namespace Check_In.Droid
     {
         public RFID_MacWriteOemData(UsbCommunication usbComm):base(usbComm)
         {
-            mCmdHead = new CmdHead((byte)0xA4);
+            mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_MacWriteOemData);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace Check_In.Droid
     {
         public RFID_MacReadOemData(UsbCommunication usbComm):base(usbComm)
         {
-            mCmdHead = new CmdHead((byte)0xA6);
+            mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_MacReadOemData);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace Check_In.Droid
     {
         public RFID_MacSoftReset(UsbCommunication usbComm):base(usbComm)
         {
-            mCmdHead = new CmdHead((byte)0xA0);
+            mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_MacSoftReset);
         }
 
         public bool setCmd()
@@ -219,7 +219,7 @@ namespace Check_In.Droid
 
         public RFID_MacEnterUpdateMode(UsbCommunication usbComm):base(usbComm)
         {
-            mCmdHead = new CmdHead((byte)0xD0);
+            mCmdHead = new CmdHead((byte)CmdHeadEnum.RFID_MacEnterUpdateMode);
         }
 
         /// <summary>
