@@ -35,7 +35,7 @@ namespace Check_In.Droid
     {
         const int buf_size = 1024;
 
-        private byte[] inputbuffer = new byte[1024];
+        private byte[] inputbuffer = new byte[buf_size];
 
         private Session gSession;
         private string vMEID;
@@ -242,15 +242,15 @@ namespace Check_In.Droid
             base.OnPostCreate(savedInstanceState);
         }
         /// <summary>
-        /// The 1024 start value is the same bit as SystemUiFlags.LayoutFullscreen, combined with
-        /// the immersive flags each time focus returns.
+        /// SystemUiFlags.LayoutFullscreen, combined with the immersive flags each time focus
+        /// returns.
         /// </summary>
         public override void OnWindowFocusChanged(bool hasFocus)
         {
             base.OnWindowFocusChanged(hasFocus);
             if (hasFocus)
             {
-                int view = buf_size;
+                int view = (int)SystemUiFlags.LayoutFullscreen;
                 view |= (int)SystemUiFlags.HideNavigation;
                 view |= (int)SystemUiFlags.Fullscreen;
                 view |= (int)SystemUiFlags.ImmersiveSticky;
@@ -786,7 +786,7 @@ namespace Check_In.Droid
             clsBadgeScan vBScan = await clsPublic.ProcessBadge(gSession.EventID.ToString(), tmpData);
 
             string vBCode;
-            string v1;
+            string vLName;
             string vAType;
             if (vBScan == null)
             {
@@ -801,7 +801,7 @@ namespace Check_In.Droid
                     {
                         string[] splitData = tmpData.Split(Convert.ToChar("|"));
                         vAID = splitData[5];
-                        v1 = splitData[4];
+                        vLName = splitData[4];
                         _ = splitData[3];
                         _ = splitData[2];
                         vBCode = splitData[1];
@@ -835,7 +835,7 @@ namespace Check_In.Droid
             {
                 vBCode = vBScan.CLID;
                 vAID = vBScan.CLID;
-                v1 = vBScan.LName;
+                vLName = vBScan.LName;
                 vAType = vBScan.AType;
             }
 
@@ -930,7 +930,7 @@ namespace Check_In.Droid
             // A badge whose last scan was denied and whose registration is in state 3 is treated
             // as previously refused. It is refused again only when registration is required
             // without live verification. Otherwise it is let through as if allowed.
-            if (vScan != null && vReg != null && vScan.Denied && vReg.SState == 3 && !vAllow)
+            if (vScan != null && vReg != null && vScan.Denied && vReg.SState == CLState.Denied && !vAllow)
             {
                 if (gSession.MustRegister && !gSession.LiveVerify)
                 {
@@ -955,7 +955,7 @@ namespace Check_In.Droid
             // An open scan (ScanOut still at the 1900 placeholder) for a registered attendee turns
             // this scan into a scan-out, but only when TrackScan is 1. State 2 marks the
             // registration as scanned out.
-            if ((vScan != null) && (vReg != null) && (vReg.SState != 3) && vScan.ScanOut == Convert.ToDateTime("01/01/1900 00:00") && gSession.TrackScan == 1)
+            if ((vScan != null) && (vReg != null) && (vReg.SState != CLState.Denied) && vScan.ScanOut == Convert.ToDateTime("01/01/1900 00:00") && gSession.TrackScan == 1)
             {
                 // Scan-out asks for a signature only when Signature is above 1, while scan-in asks
                 // when it is above 0. The badge is processed again with the signature through
@@ -975,7 +975,7 @@ namespace Check_In.Droid
                 vScan.Posted = false;
                 vScan.Denied = false;
                 vReg.posted = false;
-                vReg.SState = 2;
+                vReg.SState = CLState.ScannedOut;
 
                 RunOnUiThread(() => gtxtStatus.SetBackgroundResource(Resource.Color.Gray));
                 RunOnUiThread(() => gtxtStatus.SetTextColor(Color.Gainsboro));
@@ -1010,7 +1010,7 @@ namespace Check_In.Droid
             {
                 if (vReg != null)
                 {
-                    vReg.SState = 1;
+                    vReg.SState = CLState.ScannedIn;
                     vReg.scanned = true;
                 }
 
@@ -1039,7 +1039,7 @@ namespace Check_In.Droid
                     // registration are stored with Posted true, so PostScan never sends them live.
                     // Any other result lets him in under the scan ID the server returned. An unreachable
                     // server answers the empty Guid as well, so "Device Offline" below is never shown.
-                    if (vReg == null || vReg.SState == 3)
+                    if (vReg == null || vReg.SState == CLState.Denied)
                     {
                         vGuidAdd = await db.ValidateQRPassCode(vAID, gSession.ID.ToString(), DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt"));
                         if (vGuidAdd == Guid.Empty)
@@ -1076,7 +1076,7 @@ namespace Check_In.Droid
                             vReg.posted = true;
                             vReg.SessionID = gSession.ID;
                             vReg.Type = "";
-                            vReg.SState = 3;
+                            vReg.SState = CLState.Denied;
                             vReg.scanned = true;
 
                             RunOnUiThread(() => gtxtStatus.SetBackgroundResource(Resource.Color.Red));
@@ -1113,7 +1113,7 @@ namespace Check_In.Droid
                             vReg.posted = true;
                             vReg.SessionID = gSession.ID;
                             vReg.Type = "";
-                            vReg.SState = 3;
+                            vReg.SState = CLState.Denied;
                             vReg.scanned = true;
 
                             vScan = new Scans();
@@ -1176,7 +1176,7 @@ namespace Check_In.Droid
                             vReg.posted = true;
                             vReg.SessionID = gSession.ID;
                             vReg.Type = "";
-                            vReg.SState = 3;
+                            vReg.SState = CLState.Denied;
                             vReg.scanned = true;
 
                             RunOnUiThread(() => gtxtStatus.SetBackgroundResource(Resource.Color.Red));
@@ -1223,7 +1223,7 @@ namespace Check_In.Droid
                     vReg.posted = true;
                     vReg.SessionID = gSession.ID;
                     vReg.Type = "";
-                    vReg.SState = 3;
+                    vReg.SState = CLState.Denied;
                     vReg.scanned = true;
 
                     RunOnUiThread(() => gtxtStatus.SetBackgroundResource(Resource.Color.Red));
@@ -1272,12 +1272,12 @@ namespace Check_In.Droid
                 vReg.posted = false;
                 vReg.SessionID = gSession.ID;
                 vReg.Type = "";
-                vReg.SState = 1;
+                vReg.SState = CLState.ScannedIn;
                 vReg.scanned = true;
             }
             else
             {
-                vReg.SState = 1;
+                vReg.SState = CLState.ScannedIn;
                 vReg.scanned = true;
             }
 
