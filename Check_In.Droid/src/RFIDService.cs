@@ -186,8 +186,8 @@ namespace Check_In.Droid
         static void setPowerState()
         {
             CMD_PwrMgt.RFID_PowerEnterPowerState mMtiCmd = new(mUsbCommunication);
-            // Switches the reader to power state 2 through the shared connection.
-            mMtiCmd.setCmd(new CMD_PwrMgt.PowerState(2));
+            // Switches the reader to sleep through the shared connection.
+            mMtiCmd.setCmd(new CMD_PwrMgt.PowerState((byte)CMD_PwrMgt.PowerStateEnum.Sleep));
         }
 
         static void setPowerLevel()
@@ -331,7 +331,7 @@ namespace Check_In.Droid
                 {
                     mMtiCmd = new CMD_Iso18k6cTagAccess.RFID_18K6CTagInventory(mUsbCommunication);
                     CMD_Iso18k6cTagAccess.RFID_18K6CTagInventory mTask = (CMD_Iso18k6cTagAccess.RFID_18K6CTagInventory)mMtiCmd;
-                    if (mTask.setCmd(new CMD_Iso18k6cTagAccess.Action(1)))
+                    if (mTask.setCmd(CMD_Iso18k6cTagAccess.Action.RFID_18K6C_SINGULATION_ALGORITHM_PARAMS_SELECT_DYNAMIC))
                     {
                         epcString = mTask.getTagId();
                         if (mTask.getTagNumber() > 0)

@@ -265,7 +265,7 @@ namespace Check_In.Droid
 
                 // From API 33 a runtime-registered receiver must be given a flag on registration,
                 // so the three-argument overload is used there.
-                if ((int)Build.VERSION.SdkInt >= 33)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.Tiramisu)
                     Application.Context.RegisterReceiver(serialReceiver, filterPermission, ActivityFlags.GrantWriteUriPermission);
                 else
                     Application.Context.RegisterReceiver(serialReceiver, filterPermission);
@@ -278,7 +278,7 @@ namespace Check_In.Droid
 
                     // This is used to detect if scanner is disconnected or connected.
                     serialReceiver = new SerialReceiver();
-                    if ((int)Build.VERSION.SdkInt >= 33)
+                    if (Build.VERSION.SdkInt >= BuildVersionCodes.Tiramisu)
                         Application.Context.RegisterReceiver(serialReceiver, filter, ActivityFlags.GrantWriteUriPermission);
                     else
                         Application.Context.RegisterReceiver(serialReceiver, filter);

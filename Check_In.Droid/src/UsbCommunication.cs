@@ -92,9 +92,8 @@ namespace Check_In.Droid
 				for (int i = 0; i < usbInterface.EndpointCount; i++)
 				{
 					UsbEndpoint ep = usbInterface.GetEndpoint(i);
-					// Direction 0 is UsbAddressing.Out. If several endpoints share a direction,
-					// the last one found is kept.
-					if (ep.Direction == 0)
+					// If several endpoints share a direction, the last one found is kept.
+					if (ep.Direction == UsbAddressing.Out)
 					{
 						epOut = ep;
 					}
