@@ -29,7 +29,7 @@ namespace Check_In.Droid
         {
             // One player per adapter; each check-in replays the same sound at full volume on both
             // channels.
-            _In = MediaPlayer.Create((Android.Content.Context)context, Resource.Raw.In);
+            _In = MediaPlayer.Create(context, Resource.Raw.In);
             _In.SetVolume(1, 1);
 
             this.context = context;
@@ -230,7 +230,7 @@ namespace Check_In.Droid
             
 
             // The context must be a CheckIn activity, or these casts throw.
-            TextView txtNotify = ((Activity)((CheckIn)context)).FindViewById<TextView>(Android.Resource.Id.text2);
+            TextView txtNotify = ((CheckIn)context).FindViewById<TextView>(Android.Resource.Id.text2);
 
             ((CheckIn)context).gTimer(false);
 

@@ -41,12 +41,12 @@ namespace Check_In.Droid.Listeners
                 {
                     owner.CaptureStillPicture();
                 }
-                else if (((int)ControlAFState.FocusedLocked == ((Java.Lang.Number)afStateValue).IntValue()) ||
-                    ((int)ControlAFState.NotFocusedLocked == ((Java.Lang.Number)afStateValue).IntValue()))
+                else if (((int)ControlAFState.FocusedLocked == afStateValue.IntValue()) ||
+                    ((int)ControlAFState.NotFocusedLocked == afStateValue.IntValue()))
                 {
                     var aeState = (Java.Lang.Integer)result.Get(CaptureResult.ControlAeState);
                     // A null or converged exposure state needs no precapture metering.
-                    if (aeState == null || ((Java.Lang.Number)aeState).IntValue() == (int)ControlAEState.Converged)
+                    if (aeState == null || aeState.IntValue() == (int)ControlAEState.Converged)
                     {
                         owner.mState = Experience.STATE_PICTURE_TAKEN;
                         owner.CaptureStillPicture();
@@ -63,8 +63,8 @@ namespace Check_In.Droid.Listeners
 
                 // Waits until exposure enters precapture or reports that flash is required, then
                 // waits for it to leave.
-                if (aeState == null || ((Java.Lang.Number)aeState).IntValue() == (int)ControlAEState.Precapture ||
-                        ((Java.Lang.Number)aeState).IntValue() == (int)ControlAEState.FlashRequired)
+                if (aeState == null || aeState.IntValue() == (int)ControlAEState.Precapture ||
+                        aeState.IntValue() == (int)ControlAEState.FlashRequired)
                 {
                     owner.mState = Experience.STATE_WAITING_NON_PRECAPTURE;
                 }
@@ -75,7 +75,7 @@ namespace Check_In.Droid.Listeners
 
                 // Exposure has left precapture. Setting STATE_PICTURE_TAKEN first keeps later
                 // results from starting a second capture.
-                if (aeState == null || ((Java.Lang.Number)aeState).IntValue() != (int)ControlAEState.Precapture)
+                if (aeState == null || aeState.IntValue() != (int)ControlAEState.Precapture)
                 {
                     owner.mState = Experience.STATE_PICTURE_TAKEN;
                     owner.CaptureStillPicture();

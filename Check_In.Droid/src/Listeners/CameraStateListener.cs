@@ -44,9 +44,8 @@ namespace Check_In.Droid.Listeners
             if (owner == null)
                 return;
 
-            var activity = owner;
             // A camera error also finishes the owning activity.
-            activity?.Finish();
+            owner.Finish();
         }
 
         private readonly Experience owner;

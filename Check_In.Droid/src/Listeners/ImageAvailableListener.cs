@@ -13,15 +13,15 @@ namespace Check_In.Droid.Listeners
         : Java.Lang.Object
         , ImageReader.IOnImageAvailableListener
     {
-        public ImageAvailableListener(Experience fragment, Java.IO.File file)
+        public ImageAvailableListener(Experience owner, Java.IO.File file)
         {
-            if (fragment == null)
-                throw new ArgumentNullException("fragment");
+            if (owner == null)
+                throw new ArgumentNullException("owner");
 
             if (file == null)
                 throw new ArgumentNullException("file");
 
-            owner = fragment;
+            this.owner = owner;
             this.file = file;
         }
 
